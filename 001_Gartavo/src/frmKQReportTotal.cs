@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+
+namespace Gartavo;
+
+public partial class frmKQReportTotal : frmBaseMDIChildReportPrint
+{
+	public frmKQReportTotal()
+	{
+		components = null;
+		InitializeComponent();
+	}
+
+	/// <summary>
+	/// Typing clears the stored department selection held in Tag.
+	/// </summary>
+	private void txtDepart_KeyPress(object sender, KeyPressEventArgs e)
+	{
+		txtDepart.Tag = null;
+	}
+
+	/// <summary>
+	/// Loads the runtime first.
+	/// </summary>
+	static frmKQReportTotal()
+	{
+		InfaceGartavo.Startup();
+	}
+}

@@ -1,0 +1,22 @@
+namespace Gartavo
+{
+    public partial class frmRSEmp : global::Gartavo.frmBaseMDIChildReportTree
+	{
+        public frmRSEmp()
+		{
+            // The table starts null and the page numbering starts at 1.
+            empTable = null;
+            currentPage = 1;
+
+            InitializeComponent();
+		}
+
+		/// <summary>
+		/// Runs once per process, before any frmRSEmp is built.
+		/// </summary>
+		static frmRSEmp()
+		{
+			global::InfaceGartavo.Startup();
+		}
+	}
+}

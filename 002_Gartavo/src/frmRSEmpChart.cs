@@ -1,0 +1,25 @@
+using Microsoft.Win32;
+using System.Data.SqlClient;
+
+
+namespace Gartavo
+{
+	public partial class frmRSEmpChart : global::Gartavo.frmBaseMDIChildReportPrint
+	{
+        /// <summary>
+        /// The table and the chart object stay null until they are assigned later.
+        /// </summary>
+        public frmRSEmpChart()
+		{
+			chartTable = null;
+			chartObject = null;
+
+			InitializeComponent();
+		}
+
+		static frmRSEmpChart()
+		{
+			global::InfaceGartavo.Startup();
+		}
+	}
+}
