@@ -1,0 +1,13 @@
+using System;
+using System.IO;
+
+namespace Gartavo
+{
+    /// <summary>
+    /// What the whole program shares: its texts, and the database and register it works on.
+    /// </summary>
+    public static class SystemInfo
+    {
+        public static ResText res = new ResText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Texts.ini"));
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Gartavo
+{
+    /// <summary>
+    /// The MDI main window. Each module hands in its FuncObject list and the way to open one of
+    /// its items by name; the menu is built from those lists.
+    /// </summary>
+    public class frmMain : Form
+    {
+        private const string formCode = "Main";
+        private readonly MenuStrip mnuMain = new MenuStrip();
+        private readonly Dictionary<string, Func<string, Form>> openers = new Dictionary<string, Func<string, Form>>();
+
+        public frmMain()
+        {
+            Text = SystemInfo.res.GetResText(formCode, "Title", "Gartavo");
+            IsMdiContainer = true;
+            Size = new System.Drawing.Size(1024, 720);
+            MainMenuStrip = mnuMain;
+            Controls.Add(mnuMain);
+        }
+
+        public void AddModule(FuncObject module, Func<string, Form> getForm)
+        {
+            ToolStripMenuItem menu = new ToolStripMenuItem(module.Text) { Name = "mnu" + module.Name };
+            foreach (FuncObject item in module.SubItems)
+            {
+                if (item.IsLine == 1)
+                {
+                    menu.DropDownItems.Add(new ToolStripSeparator());
+                }
+                string name = item.Name;
+                menu.DropDownItems.Add(new ToolStripMenuItem(item.Text, null, (s, e) => OpenForm(name)) { Name = "mnu" + name });
+                openers[name] = getForm;
+            }
+            mnuMain.Items.Add(menu);
+        }
+
+        /// <summary>
+        /// Opens the item as an MDI child; an item whose module runs it as a dialog returns null.
+        /// </summary>
+        public Form OpenForm(string name)
+        {
+            Form form = openers[name](name);
+            if (form != null)
+            {
+                form.MdiParent = this;
+                form.Show();
+            }
+            return form;
+        }
+    }
+}
