@@ -10,6 +10,7 @@ namespace Gartavo
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            SystemInfo.db.Open(SystemInfo.ConnStr);
             Application.Run(new frmMain());
         }
     }

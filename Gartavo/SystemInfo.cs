@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 
 namespace Gartavo
@@ -9,5 +10,7 @@ namespace Gartavo
     public static class SystemInfo
     {
         public static ResText res = new ResText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Texts.ini"));
+        public static string ConnStr = ConfigurationManager.ConnectionStrings["Gartavo"].ConnectionString;
+        public static DBAccess db = new DBAccess();
     }
 }
