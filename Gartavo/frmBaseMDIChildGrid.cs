@@ -1,0 +1,303 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Gartavo
+{
+    /// <summary>
+    /// The base of the list screens: the rows of QuerySQL in dataGrid through bindingSource, the
+    /// columns that AddColumn sets up, delete, Excel import and export, and the register buttons.
+    /// The check box column SelectCheck marks the rows a command acts on.
+    /// </summary>
+    public class frmBaseMDIChildGrid : frmBaseMDIChild
+    {
+        protected const string SelectColumn = "SelectCheck";
+        protected DataGridView dataGrid = new DataGridView
+        {
+            Name = "dataGrid", Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false,
+            AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false,
+            RowHeadersVisible = false,
+        };
+        protected BindingSource bindingSource = new BindingSource();
+        protected string QuerySQL = "";
+        protected string[] ImportFieldList;
+
+        public frmBaseMDIChildGrid()
+        {
+            dataGrid.CellDoubleClick += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && tsTool.Items["ItemEdit"].Available)
+                {
+                    tsTool.Items["ItemEdit"].PerformClick();
+                }
+            };
+            Controls.Add(dataGrid);
+            dataGrid.BringToFront();
+        }
+
+        protected void AddColumn(int kind, string field, bool hidden, bool numeric)
+        {
+            AddColumn((ColumnType)kind, field, hidden, numeric, DataGridViewContentAlignment.NotSet, 0);
+        }
+
+        protected void AddColumn(int kind, string field, bool hidden, int width)
+        {
+            AddColumn((ColumnType)kind, field, hidden, false, DataGridViewContentAlignment.NotSet, width);
+        }
+
+        protected void AddColumn(int kind, string field, bool hidden, bool numeric, int width)
+        {
+            AddColumn((ColumnType)kind, field, hidden, numeric, DataGridViewContentAlignment.NotSet, width);
+        }
+
+        /// <summary>align 1 centres the cells.</summary>
+        protected void AddColumn(int kind, string field, bool hidden, bool numeric, byte align, int width)
+        {
+            AddColumn((ColumnType)kind, field, hidden, numeric, align == 1 ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.NotSet, width);
+        }
+
+        protected void AddColumn(ColumnType kind, string field, bool hidden, bool numeric)
+        {
+            AddColumn((int)kind, field, hidden, numeric);
+        }
+
+        protected void AddColumn(ColumnType kind, string field, bool hidden, bool numeric, byte align, int width)
+        {
+            AddColumn((int)kind, field, hidden, numeric, align, width);
+        }
+
+        /// <summary>
+        /// One column bound to field, headed by its text in the form's section: kind 1 a check
+        /// box, else text; numbers align right; width 0 leaves the default. Only SelectCheck is
+        /// edited in the grid.
+        /// </summary>
+        protected void AddColumn(ColumnType kind, string field, bool hidden, bool numeric, DataGridViewContentAlignment align, int width)
+        {
+            DataGridViewColumn column = kind == ColumnType.SELState ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+            column.Name = field;
+            column.DataPropertyName = field;
+            column.HeaderText = Pub.GetResText(formCode, field);
+            column.Visible = !hidden;
+            column.ReadOnly = field != SelectColumn;
+            column.DefaultCellStyle.Alignment = align != DataGridViewContentAlignment.NotSet ? align
+                : (numeric ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft);
+            if (width > 0) column.Width = width;
+            dataGrid.Columns.Add(column);
+        }
+
+        protected override void ExecItemRefresh()
+        {
+            try
+            {
+                DataTable dt = SystemInfo.db.GetDataTable(QuerySQL);
+                if (dt.Columns.Contains(SelectColumn) && dt.Columns[SelectColumn].DataType != typeof(bool))
+                {
+                    DataColumn check = dt.Columns[SelectColumn];
+                    DataColumn flag = dt.Columns.Add(SelectColumn + "_", typeof(bool));
+                    foreach (DataRow row in dt.Rows) row[flag] = Pub.ValueToBool(row[check]);
+                    dt.Columns.Remove(check);
+                    flag.ColumnName = SelectColumn;
+                    dt.AcceptChanges();
+                }
+                bindingSource.DataSource = dt;
+                dataGrid.DataSource = null;
+                dataGrid.DataSource = bindingSource;
+            }
+            catch (Exception ex)
+            {
+                Pub.ShowErrorMsg(ex, QuerySQL);
+            }
+        }
+
+        /// <summary>The run is over (true) or going (false); the rows stay as the run left them.</summary>
+        public override void RefreshForm(bool state)
+        {
+            tsTool.Enabled = state;
+            dataGrid.Enabled = state;
+            if (state) dataGrid.Refresh();
+        }
+
+        /// <summary>The checked rows, else the current one.</summary>
+        protected List<int> GetSelectedRows()
+        {
+            List<int> rows = new List<int>();
+            if (dataGrid.Columns.Contains(SelectColumn))
+            {
+                dataGrid.EndEdit();
+                rows.AddRange(dataGrid.Rows.Cast<DataGridViewRow>().Where(r => Pub.ValueToBool(r.Cells[SelectColumn].Value)).Select(r => r.Index));
+            }
+            if (rows.Count == 0 && dataGrid.CurrentRow != null)
+            {
+                rows.Add(dataGrid.CurrentRow.Index);
+            }
+            return rows;
+        }
+
+        protected override void ExecItemDelete()
+        {
+            List<int> rows = GetSelectedRows();
+            if (rows.Count == 0 || !rows.All(CheckDelete)
+                || !Pub.MessageBoxShowQuestion(Pub.GetResText("", "MsgDeleteConfirm") + "\n" + string.Join("\n", rows.Select(GetDelMsg))))
+            {
+                return;
+            }
+            List<string> sql = new List<string>();
+            foreach (int row in rows)
+            {
+                GetDelSql(row, ref sql);
+            }
+            try
+            {
+                SystemInfo.db.ExecSQL(sql);
+            }
+            catch (Exception ex)
+            {
+                Pub.ShowErrorMsg(ex, sql);
+                return;
+            }
+            SystemInfo.db.WriteSYLog(Text, CurrentTool, sql);
+            ExecItemRefresh();
+        }
+
+        protected virtual bool CheckDelete(int rowIndex)
+        {
+            return true;
+        }
+
+        protected virtual void GetDelSql(int rowIndex, ref List<string> sql)
+        {
+        }
+
+        protected virtual string GetDelMsg(int rowIndex)
+        {
+            return "";
+        }
+
+        /// <summary>Checks every row, or clears them all when all are checked.</summary>
+        protected override void ExecItemTAG7()
+        {
+            dataGrid.EndEdit();
+            bool state = dataGrid.Rows.Cast<DataGridViewRow>().Any(r => !Pub.ValueToBool(r.Cells[SelectColumn].Value));
+            foreach (DataGridViewRow row in dataGrid.Rows)
+            {
+                row.Cells[SelectColumn].Value = state;
+            }
+        }
+
+        protected override void ExecItemImport()
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog { Filter = "Excel (*.xls)|*.xls" })
+            {
+                if (dlg.ShowDialog() != DialogResult.OK) return;
+                ExcelIO excel = new ExcelIO(Pub);
+                string[] sheets;
+                try
+                {
+                    sheets = excel.getsheetName(dlg.FileName);
+                }
+                catch (Exception ex)
+                {
+                    Pub.ShowErrorMsg(ex);
+                    return;
+                }
+                string sheet = sheets.Length == 1 ? sheets[0] : frmSelectItem.Select(Pub.GetResText("", "MsgSelectSheet"), sheets);
+                if (sheet != null)
+                {
+                    ImportFile(dlg.FileName, sheet);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Each column of the sheet whose name is a field of ImportFieldList, or that field's
+        /// header, feeds that field; ProcessImportData takes each row, and the rows it refuses are
+        /// shown with their reason.
+        /// </summary>
+        internal void ImportFile(string fileName, string sheet)
+        {
+            ExcelIO excel = new ExcelIO(Pub);
+            DataTable dt = excel.Import(fileName, sheet);
+            if (dt == null)
+            {
+                Pub.MessageBoxShow(excel.ReturnMessage);
+                return;
+            }
+            List<string> sys = new List<string>();
+            List<string> src = new List<string>();
+            foreach (string field in ImportFieldList)
+            {
+                DataColumn column = dt.Columns.Cast<DataColumn>().FirstOrDefault(c =>
+                    string.Equals(c.ColumnName.Trim(), field, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(c.ColumnName.Trim(), Pub.GetResText(formCode, field), StringComparison.OrdinalIgnoreCase));
+                if (column != null)
+                {
+                    sys.Add(field);
+                    src.Add(column.ColumnName);
+                }
+            }
+            List<string> refused = new List<string>();
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                string errorMsg = "";
+                if (!ProcessImportData(dt.Rows[i], sys, src, ref errorMsg))
+                {
+                    refused.Add(string.Format(Pub.GetResText("", "MsgImportRow"), i + 3, errorMsg));
+                }
+            }
+            ExecItemRefresh();
+            string done = string.Format(Pub.GetResText("", "MsgImportDone"), dt.Rows.Count - refused.Count, refused.Count);
+            Pub.MessageBoxShow(done + (refused.Count > 0 ? "\n" + string.Join("\n", refused) : ""),
+                refused.Count > 0 ? MessageBoxIcon.Exclamation : MessageBoxIcon.Information);
+        }
+
+        /// <summary>One row of an import: false refuses it, with ErrorMsg saying why.</summary>
+        public virtual bool ProcessImportData(DataRow row, List<string> sys, List<string> src, ref string ErrorMsg)
+        {
+            return true;
+        }
+
+        /// <summary>"The value of this field is not correct", for a refused import row.</summary>
+        protected string GetEnterCorrect(string field, string value)
+        {
+            return string.Format(Pub.GetResText("", "MsgEnterCorrectValue"), Pub.GetResText(formCode, field), value);
+        }
+
+        protected override void ExecItemExport()
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "Excel (*.xls)|*.xls", FileName = Text + ".xls" })
+            {
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    ExportFile(dlg.FileName);
+                }
+            }
+        }
+
+        /// <summary>The shown columns but the check box, headed by their texts, as the grid shows them.</summary>
+        internal void ExportFile(string fileName)
+        {
+            List<DataGridViewColumn> columns = dataGrid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.Name != SelectColumn).ToList();
+            DataTable dt = new DataTable();
+            foreach (DataGridViewColumn column in columns)
+            {
+                dt.Columns.Add(column.HeaderText);
+            }
+            foreach (DataGridViewRow row in dataGrid.Rows)
+            {
+                dt.Rows.Add(columns.Select(c => (object)Convert.ToString(row.Cells[c.Index].FormattedValue)).ToArray());
+            }
+            ExcelIO excel = new ExcelIO(Pub);
+            if (excel.Export(Text, dt, fileName))
+            {
+                Pub.MessageBoxShow(Pub.GetResText("", "MsgExportDone"), MessageBoxIcon.Information);
+            }
+            else
+            {
+                Pub.MessageBoxShow(excel.ReturnMessage);
+            }
+        }
+    }
+}

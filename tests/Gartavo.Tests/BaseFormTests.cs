@@ -1,0 +1,109 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Gartavo;
+using Xunit;
+
+public class BaseFormTests : IDisposable
+{
+    private readonly frmMain main = new frmMain();
+    private readonly frmSPTaste taste;
+
+    public BaseFormTests()
+    {
+        TestDb.Ensure();
+        SystemInfo.db.ExecSQL("DELETE FROM SP_Taste");
+        main.Show();
+        taste = new frmSPTaste { MdiParent = main };
+        taste.Show();
+    }
+
+    public void Dispose()
+    {
+        main.Dispose();
+    }
+
+    private static object TasteName(string id)
+    {
+        return SystemInfo.db.ExecSQL_GetValue("SELECT TasteName FROM SP_Taste WHERE TasteID = " + id);
+    }
+
+    private DataGridView Grid
+    {
+        get { return Ui.Find<DataGridView>(taste, "dataGrid"); }
+    }
+
+    [Fact]
+    public void TasteIsAddedEditedAndDeletedFromItsScreen()
+    {
+        Assert.Equal("Tastes", taste.Text);
+        Ui.Run(() => Ui.Click(taste, "ItemAdd"),
+            Ui.Fill("txtTasteID", "7", "txtTasteName", "Sweet"), Ui.Message("Saved."),
+            Ui.Fill("txtTasteID", "7", "txtTasteName", "Again"), Ui.MessageThenCancel("Taste No. is already used"));
+        Assert.Equal("Sweet", TasteName("7"));
+        Assert.Equal(1, Grid.RowCount);
+
+        Ui.Run(() => Ui.Click(taste, "ItemEdit"), form =>
+        {
+            Assert.False(Ui.Find<TextBox>(form, "txtTasteID").Enabled);
+            Assert.Equal("Sweet", Ui.Find<TextBox>(form, "txtTasteName").Text);
+            Ui.Fill("txtTasteName", "Sour")(form);
+        }, Ui.Message("Saved."));
+        Assert.Equal("Sour", TasteName("7"));
+
+        Ui.Run(() => Ui.Click(taste, "ItemDelete"), Ui.Message("Taste=Sour", DialogResult.No));
+        Assert.Equal("Sour", TasteName("7"));
+        Grid[0, 0].Value = true;
+        Ui.Run(() => Ui.Click(taste, "ItemDelete"), Ui.Message("Taste No.=7,Taste=Sour", DialogResult.Yes));
+        Assert.Null(TasteName("7"));
+        Assert.Equal(0, Grid.RowCount);
+    }
+
+    [Fact]
+    public void ImportRefusesTheBadRowAndExportWritesTheGrid()
+    {
+        DataTable sheet = new DataTable();
+        sheet.Columns.Add("Taste No.");
+        sheet.Columns.Add("TasteName");
+        sheet.Rows.Add("8", "Bitter");
+        sheet.Rows.Add("99", "Too far");
+        string file = Path.Combine(Path.GetTempPath(), "tastes-in.xls");
+        new ExcelIO(new Base()).Export("Tastes", sheet, file);
+
+        Ui.Run(() => taste.ImportFile(file, "Sheet1"), Ui.Message("1 rows imported, 1 refused.\nRow 4: Taste No. is not correct: \"99\"."));
+        Assert.Equal("Ｂｉｔｔｅｒ", TasteName("8"));
+        Assert.Null(TasteName("99"));
+
+        string export = Path.Combine(Path.GetTempPath(), "tastes-out.xls");
+        Ui.Run(() => taste.ExportFile(export), Ui.Message("Exported."));
+        DataTable back = new ExcelIO(new Base()).Import(export, "Sheet1");
+        Assert.Equal(new[] { "Taste No.", "Taste" }, back.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        Assert.Equal(new object[] { "8", "Ｂｉｔｔｅｒ" }, back.Rows[0].ItemArray);
+    }
+
+    [Fact]
+    public void NumberBoxRefusesALetterAndNestedLabelIsFound()
+    {
+        frmSPTasteAdd add = new frmSPTasteAdd("Tastes", "Add", "");
+        add.Show();
+        TextBox id = Ui.Find<TextBox>(add, "txtTasteID");
+        MethodInfo keyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+        KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('5');
+        keyPress.Invoke(id, new object[] { letter });
+        keyPress.Invoke(id, new object[] { digit });
+        Assert.True(letter.Handled);
+        Assert.False(digit.Handled);
+
+        Panel outer = new Panel(), inner = new Panel();
+        Label label = new Label { Name = "lblNested" };
+        inner.Controls.Add(label);
+        outer.Controls.Add(inner);
+        add.Controls.Add(outer);
+        Assert.Same(label, add.GetControlInstance(add, "lblNested"));
+        Assert.Equal("Taste No.", ((Label)add.GetControlInstance(add, "lblTasteID")).Text);
+        add.Dispose();
+    }
+}
