@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using HSECR;
 
 namespace Gartavo
 {
@@ -20,6 +21,12 @@ namespace Gartavo
         public string GetResText(string section, string key, string defaultText)
         {
             return SystemInfo.res.GetResText(section, key, defaultText);
+        }
+
+        /// <summary>The text from section, else from otherSection, else defaultText.</summary>
+        public string GetResText(string section, string key, string defaultText, string otherSection)
+        {
+            return SystemInfo.res.GetResText(section, key, null) ?? SystemInfo.res.GetResText(otherSection, key, defaultText);
         }
 
         /// <summary>
@@ -76,6 +83,20 @@ namespace Gartavo
             double number;
             if (bool.TryParse(text, out result)) return result;
             return double.TryParse(text, out number) && number != 0;
+        }
+
+        public TConnInfo ValueToDIConnInfo(int elementNo, string connType, string connIP, string connPort, string macPwd)
+        {
+            int port;
+            int.TryParse(connPort, out port);
+            return new TConnInfo { MacSN = elementNo, ConnType = connType, IP = connIP, Port = port, Password = macPwd };
+        }
+
+        /// <summary>The decimal places of amounts (0 to 4), as the reports and boxes format them.</summary>
+        public void initDecimal(int places)
+        {
+            RepInfo.DecimalFt = "f" + places;
+            RepInfo.DecimalRPT = places == 0 ? "0" : "0." + new string('0', places);
         }
 
         /// <summary>The time from start to end, in seconds, for the result column of a run.</summary>

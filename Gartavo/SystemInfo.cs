@@ -12,5 +12,6 @@ namespace Gartavo
         public static ResText res = new ResText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Texts.ini"));
         public static string ConnStr = ConfigurationManager.ConnectionStrings["Gartavo"].ConnectionString;
         public static DBAccess db = new DBAccess();
+        public static HSECR.TECR objECR = new HSECR.TECR();
     }
 }

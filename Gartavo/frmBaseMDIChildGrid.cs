@@ -98,6 +98,7 @@ namespace Gartavo
                     DataColumn check = dt.Columns[SelectColumn];
                     DataColumn flag = dt.Columns.Add(SelectColumn + "_", typeof(bool));
                     foreach (DataRow row in dt.Rows) row[flag] = Pub.ValueToBool(row[check]);
+                    flag.SetOrdinal(check.Ordinal);
                     dt.Columns.Remove(check);
                     flag.ColumnName = SelectColumn;
                     dt.AcceptChanges();
@@ -225,9 +226,14 @@ namespace Gartavo
                 Pub.MessageBoxShow(excel.ReturnMessage);
                 return;
             }
+            ImportTable(dt);
+        }
+
+        private void ImportTable(DataTable dt)
+        {
             List<string> sys = new List<string>();
             List<string> src = new List<string>();
-            foreach (string field in ImportFieldList)
+            foreach (string field in ImportFieldList ?? new string[0])
             {
                 DataColumn column = dt.Columns.Cast<DataColumn>().FirstOrDefault(c =>
                     string.Equals(c.ColumnName.Trim(), field, StringComparison.OrdinalIgnoreCase)
@@ -251,6 +257,43 @@ namespace Gartavo
             string done = string.Format(Pub.GetResText("", "MsgImportDone"), dt.Rows.Count - refused.Count, refused.Count);
             Pub.MessageBoxShow(done + (refused.Count > 0 ? "\n" + string.Join("\n", refused) : ""),
                 refused.Count > 0 ? MessageBoxIcon.Exclamation : MessageBoxIcon.Information);
+        }
+
+        /// <summary>Sends the list to the registers that the user checks.</summary>
+        protected override void ExecItemTAG1()
+        {
+            new frmPubDownloadAll(Text, CurrentTool, GridTable(), formCode, 0).ShowDialog();
+        }
+
+        /// <summary>Fetches the list from the registers that the user checks and takes it in as an import.</summary>
+        protected override void ExecItemTAG2()
+        {
+            frmPubDownloadAll frm = new frmPubDownloadAll(Text, CurrentTool, formCode, 1);
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                foreach (byte[] data in frm.Fetched)
+                {
+                    foreach (DataTable dt in RegisterFile.Read(data).Values)
+                    {
+                        ImportTable(dt);
+                    }
+                }
+            }
+        }
+
+        /// <summary>Every column of the grid, headed by its text, with the values it shows.</summary>
+        protected DataTable GridTable()
+        {
+            DataTable dt = new DataTable();
+            foreach (DataGridViewColumn column in dataGrid.Columns)
+            {
+                dt.Columns.Add(column.HeaderText);
+            }
+            foreach (DataGridViewRow row in dataGrid.Rows)
+            {
+                dt.Rows.Add(row.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+            }
+            return dt;
         }
 
         /// <summary>One row of an import: false refuses it, with ErrorMsg saying why.</summary>
@@ -299,5 +342,15 @@ namespace Gartavo
                 Pub.MessageBoxShow(excel.ReturnMessage);
             }
         }
+    }
+}
+
+namespace Gartavo
+{
+    /// <summary>BeginInit and EndInit of a BindingSource, as the register screens' designer code calls them.</summary>
+    public static class BindingSourceInit
+    {
+        public static void BeginInit(this BindingSource source) { ((System.ComponentModel.ISupportInitialize)source).BeginInit(); }
+        public static void EndInit(this BindingSource source) { ((System.ComponentModel.ISupportInitialize)source).EndInit(); }
     }
 }

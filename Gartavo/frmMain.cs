@@ -21,6 +21,32 @@ namespace Gartavo
             Size = new System.Drawing.Size(1024, 720);
             MainMenuStrip = mnuMain;
             Controls.Add(mnuMain);
+            AddModule(Module("DI", "DIMacInfo", "DIMacParam"), GetForm);
+        }
+
+        /// <summary>The menu of a module whose screens this window opens itself (GetForm).</summary>
+        private static FuncObject Module(string name, params string[] items)
+        {
+            FuncObject module = new FuncObject { Name = name, Text = SystemInfo.res.GetResText(formCode, "mnu" + name, name) };
+            foreach (string item in items)
+            {
+                module.SubAdd(item, SystemInfo.res.GetResText(formCode, "mnu" + item, item), 0);
+            }
+            return module;
+        }
+
+        /// <summary>An MDI child to show, or null for a dialog that has run here.</summary>
+        private static Form GetForm(string name)
+        {
+            switch (name)
+            {
+                case "DIMacInfo":
+                    return new frmDIMacInfo();
+                case "DIMacParam":
+                    new frmDIMacParam().ShowDialog();
+                    break;
+            }
+            return null;
         }
 
         public void AddModule(FuncObject module, Func<string, Form> getForm)

@@ -67,8 +67,7 @@ namespace Gartavo
         protected override void ExecItemTAG1()
         {
             // TAG1, TAG4 and TAG5 repeat the loop in ExecMacOprt inline instead of going through
-            // ExecMacCommand, so currOprt is not updated here and result texts carry whatever
-            // operation prefix was set last.
+            // ExecMacCommand.
             bool result;
             string macMsg = "";
             string refMsg = "";
@@ -131,9 +130,9 @@ namespace Gartavo
 
         protected override void ExecItemTAG4()
         {
-            // MessageBoxShowQuestion returning false is treated as confirmation here; the same
-            // test guards TAG5, so both clear operations proceed only on that result.
-            if (!base.Pub.MessageBoxShowQuestion(base.Pub.GetResText(this.formCode, "Msg001", "")) && base.InitMacList(true))
+            // Each clear operation proceeds only when the user answers yes to its question; the
+            // same test guards TAG5.
+            if (base.Pub.MessageBoxShowQuestion(base.Pub.GetResText(this.formCode, "Msg001", "")) && base.InitMacList(true))
             {
                 bool result;
                 string macMsg = "";
@@ -173,7 +172,7 @@ namespace Gartavo
 
         protected override void ExecItemTAG5()
         {
-            if (!base.Pub.MessageBoxShowQuestion(base.Pub.GetResText(this.formCode, "Msg002", "")) && base.InitMacList(true))
+            if (base.Pub.MessageBoxShowQuestion(base.Pub.GetResText(this.formCode, "Msg002", "")) && base.InitMacList(true))
             {
                 bool result;
                 string macMsg = "";

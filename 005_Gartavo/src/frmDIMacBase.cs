@@ -153,7 +153,7 @@ namespace Gartavo
                     }
                     else
                     {
-                        this.dataGrid[9, i].Value = this.currOprt + ": " + result;
+                        this.dataGrid[9, i].Value = this.CurrentTool + ": " + result;
                         if (state)
                         {
                             this.dataGrid[9, i].Style.ForeColor = Color.Blue;
@@ -175,7 +175,7 @@ namespace Gartavo
 
         protected void ExecMacOprt(byte flag, bool IsMac)
         {
-            // currOprt is captured before the run so every result line is prefixed with the tool
+            // currOprt is captured before the run so the status line and the log name the tool
             // that started it.
             this.currOprt = this.CurrentTool;
             bool result;

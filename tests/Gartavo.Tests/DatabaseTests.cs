@@ -76,8 +76,8 @@ public class DatabaseTests
     [Fact]
     public void LogRowShowsTheStatementWithItsValues()
     {
-        SystemInfo.db.WriteSYLog("Tastes", "Add", Pub.GetSQL(DBCode.CD603, "9", "Sour'ish", "3"));
-        DataRow row = Rows("SELECT * FROM SY_Log WHERE LogForm = 'Tastes'").Rows[0];
+        SystemInfo.db.WriteSYLog("Log test", "Add", Pub.GetSQL(DBCode.CD603, "9", "Sour'ish", "3"));
+        DataRow row = Rows("SELECT * FROM SY_Log WHERE LogForm = 'Log test'").Rows[0];
         Assert.Equal("Add", row["LogOprt"]);
         Assert.Equal("UPDATE SP_Taste SET TasteName = 'Sour''ish' WHERE TasteID = '3'", row["LogText"]);
         Assert.True(DateTime.Now - (DateTime)row["LogTime"] < TimeSpan.FromMinutes(1));

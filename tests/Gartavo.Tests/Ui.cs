@@ -26,7 +26,18 @@ public static class Ui
                     if (next < answers.Length)
                     {
                         Action<Form> answer = answers[next++];
-                        form.BeginInvoke(new Action(() => answer(form)));
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                answer(form);
+                            }
+                            catch (Exception ex)
+                            {
+                                unexpected.Add(ex.ToString());
+                                form.DialogResult = DialogResult.Cancel;
+                            }
+                        }));
                     }
                     else
                     {
