@@ -23,10 +23,15 @@ namespace Gartavo
             return SystemInfo.res.GetResText(section, key, defaultText);
         }
 
-        /// <summary>The text from section, else from otherSection, else defaultText.</summary>
-        public string GetResText(string section, string key, string defaultText, string otherSection)
+        /// <summary>The text from section, else from the first of otherSections that holds it, else defaultText.</summary>
+        public string GetResText(string section, string key, string defaultText, params string[] otherSections)
         {
-            return SystemInfo.res.GetResText(section, key, null) ?? SystemInfo.res.GetResText(otherSection, key, defaultText);
+            string text = SystemInfo.res.GetResText(section, key, null);
+            foreach (string other in otherSections)
+            {
+                text = text ?? SystemInfo.res.GetResText(other, key, null);
+            }
+            return text ?? defaultText;
         }
 
         /// <summary>

@@ -69,7 +69,8 @@ namespace Gartavo
 
         /// <summary>
         /// The rows as a table that the screens may edit: each column takes the type of its
-        /// values (a column whose rows differ in type holds numbers as double, else text).
+        /// values (a column whose rows differ in type holds numbers as double, else text), and
+        /// whole numbers that fit come as Int32, as Access gives a Long or a Count.
         /// </summary>
         public DataTable GetDataTable(string sql)
         {
@@ -91,6 +92,10 @@ namespace Gartavo
                     {
                         Type t = value.GetType();
                         type = type == null || type == t ? t : (IsNumber(type) && IsNumber(t) ? typeof(double) : typeof(string));
+                    }
+                    if (type == typeof(long) && rows.All(r => r[i] is DBNull || ((long)r[i] >= int.MinValue && (long)r[i] <= int.MaxValue)))
+                    {
+                        type = typeof(int);
                     }
                     string name = reader.GetName(i);
                     for (int n = 1; dt.Columns.Contains(name); n++) name = reader.GetName(i) + n;

@@ -8,6 +8,16 @@ namespace Gartavo
         CD603,
         DI_MacInfo,
         MacParam,
+        SPDEPT,
+        POOwner,
+        CSSum,
+        DITaxchange,
+        PLU,
+        frmSPPLUAdd,
+        CFM,
+        SPDirectPLUCode,
+        CodeSPVIP,
+        SP,
     }
 
     /// <summary>
@@ -16,6 +26,13 @@ namespace Gartavo
     /// </summary>
     public static class DBSQL
     {
+        private const string DeptList = "SELECT DEPTID, DEPTName FROM SP_DEPT ORDER BY DEPTID";
+        private const string PluList = "SELECT cbool('false') AS SelectCheck, p.PLUID, p.PLUName, p.PLUCategory, d.DEPTName AS PLUCategoryName, p.PLUPrice, p.PLUPurchasePrice, p.PLUIncomePrice, p.PLUInventory, p.PLUPromptInventory FROM SP_PLU p LEFT JOIN SP_DEPT d ON p.PLUCategory = d.DEPTID";
+        private const string VipOne = "SELECT * FROM SP_VIP WHERE VIPNo = @1";
+        private const string VipInsert = "INSERT INTO SP_VIP (VIPNo, VIPName, VIPDiscount, VIPPoints, VIPCash, VIPSerial, VIPPhone, VIPAddr, VIPAttr) VALUES (@1, @2, @3, @4, @5, @6, @7, @8, @9)";
+        private const string VipUpdate = "UPDATE SP_VIP SET VIPName = @1, VIPDiscount = @2, VIPPoints = @3, VIPCash = @4, VIPPhone = @5, VIPAddr = @6 WHERE VIPNo = @7";
+        private const string VipMax = "SELECT max(VIPSerial) AS myMax FROM SP_VIP";
+
         private static readonly Dictionary<string, string> Statements = new Dictionary<string, string>
         {
             // Tastes (SP_Taste)
@@ -36,6 +53,56 @@ namespace Gartavo
             // Register parameters (DI_MacParam): frmDIMacParam reads them by position.
             ["MacParam.0"] = "SELECT ParamID, ParamName, ParamCode FROM DI_MacParam ORDER BY ParamID",
             ["MacParam.1"] = "UPDATE DI_MacParam SET ParamCode = @1 WHERE ParamID = @2",
+            // Departments (SP_DEPT), and what uses one: items (POOwner) and direct items (CSSum)
+            ["SPDEPT.0"] = "SELECT cbool('false') AS SelectCheck, DEPTID, DEPTName, DEPTAppendPrint, DEPTRetail, DEPTDiscount, DEPTAdditional, DEPTTaxID, DEPTprice FROM SP_DEPT ORDER BY DEPTID",
+            ["SPDEPT.1"] = "DELETE FROM SP_DEPT WHERE DEPTID = @1",
+            ["SPDEPT.2"] = DeptList,
+            ["SPDEPT.3"] = "SELECT * FROM SP_DEPT WHERE DEPTID = @1",
+            ["SPDEPT.4"] = "INSERT INTO SP_DEPT (DEPTID, DEPTName, DEPTAppendPrint, DEPTRetail, DEPTDiscount, DEPTAdditional, DEPTprice, DEPTTaxID) VALUES (@1, @2, @3, @4, @5, @6, @7, @8)",
+            ["SPDEPT.5"] = "UPDATE SP_DEPT SET DEPTName = @1, DEPTAppendPrint = @2, DEPTRetail = @3, DEPTDiscount = @4, DEPTAdditional = @5, DEPTprice = @6, DEPTTaxID = @7 WHERE DEPTID = @8",
+            ["POOwner.6"] = "SELECT PLUID FROM SP_PLU WHERE PLUCategory = @1",
+            ["CSSum.6"] = "SELECT DPLUID FROM SP_DirectPLU WHERE DPLUCategory = @1",
+            // The tax rates a department can take: the last digit of TaxID is what it keeps.
+            ["DITaxchange.4"] = "SELECT TaxID, TaxName FROM SP_Tax WHERE TaxID < 10 ORDER BY TaxID DESC",
+            // Items (SP_PLU): the list, the import (PLU) and the dialog (frmSPPLUAdd); 9 is the
+            // list that frmSPPLUSearch narrows with the conditions 10 to 13 ({2}: =, > or <).
+            ["PLU.0"] = PluList + " ORDER BY CDbl(p.PLUID)",
+            ["PLU.1"] = "DELETE FROM SP_PLU WHERE PLUID = @1",
+            ["PLU.3"] = "SELECT * FROM SP_PLU WHERE PLUID = @1",
+            ["PLU.4"] = "INSERT INTO SP_PLU (PLUID, PLUName, PLUCategory, PLUPrice, PLUPurchasePrice, PLUPromptInventory, PLUInventory, PLUIncomePrice) VALUES (@1, @2, @3, @4, @5, @6, @7, @8)",
+            ["PLU.5"] = "UPDATE SP_PLU SET PLUName = @1, PLUCategory = @2, PLUPrice = @3, PLUPurchasePrice = @4, PLUPromptInventory = @5, PLUInventory = @6, PLUIncomePrice = @7 WHERE PLUID = @8",
+            ["PLU.9"] = PluList + " WHERE {1} ORDER BY CDbl(p.PLUID)",
+            ["PLU.10"] = "p.PLUID = @1",
+            ["PLU.11"] = "p.PLUName LIKE @1",
+            ["PLU.12"] = "p.PLUCategory = @1",
+            ["PLU.13"] = "p.PLUPrice {2} @1",
+            ["frmSPPLUAdd.2"] = DeptList,
+            ["frmSPPLUAdd.3"] = "SELECT * FROM SP_PLU WHERE PLUID = @1",
+            ["frmSPPLUAdd.4"] = "INSERT INTO SP_PLU (PLUID, PLUName, PLUCategory, PLUPrice, PLUPurchasePrice, PLUInventory, PLUPromptInventory, PLUIncomePrice) VALUES (@1, @2, @3, @4, @5, @6, @7, @8)",
+            ["frmSPPLUAdd.5"] = "UPDATE SP_PLU SET PLUName = @1, PLUCategory = @2, PLUPrice = @3, PLUPurchasePrice = @4, PLUInventory = @5, PLUPromptInventory = @6, PLUIncomePrice = @7 WHERE PLUID = @8",
+            ["frmSPPLUAdd.8"] = "SELECT count(*) AS mycount FROM SP_PLU",
+            // An item that registers have sold (item classes TCLSSPLU, TCLSSITE)
+            ["CFM.7"] = "SELECT SalCode FROM RPT_SalesBase WHERE SalCode = @1 AND SalClas IN (257, 274)",
+            // Direct items (SP_DirectPLU)
+            ["SPDirectPLUCode.0"] = "SELECT cbool('false') AS SelectCheck, p.DPLUID, p.DPLUName, p.DPLUCategory, d.DEPTName AS DPLUCategoryName, p.DPLUPrice, p.DPLUPurchasePrice, p.DPLUInventory, p.DPLUPromptInventory FROM SP_DirectPLU p LEFT JOIN SP_DEPT d ON p.DPLUCategory = d.DEPTID ORDER BY p.DPLUID",
+            ["SPDirectPLUCode.1"] = "DELETE FROM SP_DirectPLU WHERE DPLUID = @1",
+            ["SPDirectPLUCode.2"] = DeptList,
+            ["SPDirectPLUCode.3"] = "SELECT * FROM SP_DirectPLU WHERE DPLUID = @1",
+            ["SPDirectPLUCode.4"] = "INSERT INTO SP_DirectPLU (DPLUID, DPLUName, DPLUCategory, DPLUPrice, DPLUPurchasePrice, DPLUInventory, DPLUPromptInventory) VALUES (@1, @2, @3, @4, @5, @6, @7)",
+            ["SPDirectPLUCode.5"] = "UPDATE SP_DirectPLU SET DPLUName = @1, DPLUCategory = @2, DPLUPrice = @3, DPLUPurchasePrice = @4, DPLUInventory = @5, DPLUPromptInventory = @6 WHERE DPLUID = @7",
+            // Members (SP_VIP): the list and import (CodeSPVIP) and the dialog (SP); VIPSerial
+            // numbers them in the order they came.
+            ["CodeSPVIP.0"] = "SELECT cbool('false') AS SelectCheck, VIPNo, VIPName, VIPDiscount, VIPPoints, VIPCash, VIPPhone, VIPAddr FROM SP_VIP ORDER BY CDbl(VIPNo)",
+            ["CodeSPVIP.1"] = "DELETE FROM SP_VIP WHERE VIPNo = @1",
+            ["CodeSPVIP.3"] = VipOne,
+            ["CodeSPVIP.4"] = VipInsert,
+            ["CodeSPVIP.5"] = VipUpdate,
+            ["CodeSPVIP.7"] = VipMax,
+            ["SP.3"] = VipOne,
+            ["SP.4"] = VipInsert,
+            ["SP.5"] = VipUpdate,
+            ["SP.6"] = "SELECT count(*) AS mycount FROM SP_VIP",
+            ["SP.7"] = VipMax,
         };
 
         public static string Get(DBCode code, string selector)

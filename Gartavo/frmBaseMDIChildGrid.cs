@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using USBFile;
 
 namespace Gartavo
 {
@@ -24,6 +25,18 @@ namespace Gartavo
         protected BindingSource bindingSource = new BindingSource();
         protected string QuerySQL = "";
         protected string[] ImportFieldList;
+
+        /// <summary>The files that hold a screen's list in USBFile records, on a USB stick or in a register.</summary>
+        public static readonly Dictionary<string, string> UsbFiles = new Dictionary<string, string>
+        {
+            ["SPDEPT"] = "PROGDEPT.TXT", ["SPPLU"] = "PROGSPLU.TXT", ["SPVIP"] = "PROGVIPC.TXT",
+        };
+
+        /// <summary>The screens keep their copy of a USB file in the folder USB of the working folder.</summary>
+        static frmBaseMDIChildGrid()
+        {
+            Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "USB"));
+        }
 
         public frmBaseMDIChildGrid()
         {
@@ -62,6 +75,12 @@ namespace Gartavo
         protected void AddColumn(ColumnType kind, string field, bool hidden, bool numeric)
         {
             AddColumn((int)kind, field, hidden, numeric);
+        }
+
+        /// <summary>width is a byte here so that a kind written as (byte)0 picks the int overload.</summary>
+        protected void AddColumn(ColumnType kind, string field, bool hidden, bool numeric, byte width)
+        {
+            AddColumn((int)kind, field, hidden, numeric, width);
         }
 
         protected void AddColumn(ColumnType kind, string field, bool hidden, bool numeric, byte align, int width)
@@ -269,16 +288,106 @@ namespace Gartavo
         protected override void ExecItemTAG2()
         {
             frmPubDownloadAll frm = new frmPubDownloadAll(Text, CurrentTool, formCode, 1);
-            if (frm.ShowDialog() == DialogResult.OK)
+            if (frm.ShowDialog() != DialogResult.OK) return;
+            foreach (byte[] data in frm.Fetched)
             {
-                foreach (byte[] data in frm.Fetched)
+                if (UsbFiles.ContainsKey(formCode))
                 {
-                    foreach (DataTable dt in RegisterFile.Read(data).Values)
-                    {
-                        ImportTable(dt);
-                    }
+                    string file = Path.GetTempFileName();
+                    File.WriteAllBytes(file, data);
+                    ReadfromUSB(formCode, file, UsbDecimals(), 1);
+                    continue;
+                }
+                foreach (DataTable dt in RegisterFile.Read(data).Values)
+                {
+                    ImportTable(dt);
                 }
             }
+        }
+
+        /// <summary>The decimal places of the amounts in USB records (register parameter 24).</summary>
+        protected static int UsbDecimals()
+        {
+            return Convert.ToInt32(SystemInfo.db.ExecSQL_GetValue("SELECT ParamCode FROM DI_MacParam where ParamID = 24"));
+        }
+
+        private static string CellText(object value, string empty)
+        {
+            string text = Convert.ToString(value);
+            return text == "" ? empty : text;
+        }
+
+        /// <summary>
+        /// Appends the rows of a list (its grid's columns in order, as the screens build it) to
+        /// path as the USBFile records of formCode, amounts with mode decimal places.
+        /// </summary>
+        protected void Write2USB(string formCode, DataTable dt, string path, int mode)
+        {
+            USBFileClass usb = new USBFileClass();
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                object[] r = dt.Rows[i].ItemArray;
+                switch (formCode)
+                {
+                    case "SPDEPT":
+                        usb.WriteDEPT(i, new dbDEPT { code = CellText(r[1], "0"), name = CellText(r[2], ""), pric = CellText(r[8], "0"),
+                            attr = USBFileClass.bool2String(CellText(r[3], "")) + USBFileClass.bool2String(CellText(r[4], "")) + USBFileClass.bool2String(CellText(r[5], "")) + USBFileClass.bool2String(CellText(r[6], "")) }, path, mode);
+                        break;
+                    case "SPPLU":
+                        usb.WriteSPLU(i, new dbSPLU { code = CellText(r[1], "0"), name = CellText(r[2], ""), attr = CellText(r[3], "0"), pric = CellText(r[5], "0"),
+                            vpri = CellText(r[6], "0"), inco = CellText(r[7], "0"), stor = CellText(r[8], "0"), warr = CellText(r[9], "0") }, path, mode);
+                        break;
+                    case "SPVIP":
+                        usb.WriteVIP(i, new dbVIP { code = CellText(r[1], "0"), name = CellText(r[2], ""), fave = CellText(r[3], "0"), recd = CellText(r[4], "0"),
+                            cash = CellText(r[5], "0"), tele = CellText(r[6], "") }, path, mode);
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads the USBFile records of formCode from path (amounts with mode decimal places) and
+        /// takes each in as a row of an import, in the order of ImportFieldList. The screens pass
+        /// flag 1.
+        /// </summary>
+        protected void ReadfromUSB(string formCode, string path, int mode, int flag)
+        {
+            USBFileClass usb = new USBFileClass();
+            char state = 'A';
+            int count = usb.CalculateRecordCount(formCode, path, ref state);
+            DataTable dt = new DataTable();
+            foreach (string field in ImportFieldList)
+            {
+                dt.Columns.Add(field);
+            }
+            for (int i = 0; i < count; i++)
+            {
+                switch (formCode)
+                {
+                    case "SPDEPT":
+                        uDEPT dept = new uDEPT();
+                        dbDEPT ddept = new dbDEPT();
+                        usb.ReadDEPT(i, ref dept, path);
+                        usb.Usb2Db_DEPT(dept, ref ddept, mode);
+                        dt.Rows.Add(ddept.code, ddept.name, ddept.attr[0] == '1', ddept.attr[1] == '1', ddept.attr[2] == '1', ddept.attr[3] == '1', "", ddept.pric);
+                        break;
+                    case "SPPLU":
+                        uSPLU plu = new uSPLU();
+                        dbSPLU dplu = new dbSPLU();
+                        usb.ReadSPLU(i, ref plu, path);
+                        usb.Usb2Db_SPLU(plu, ref dplu, mode);
+                        dt.Rows.Add(dplu.code, dplu.name, dplu.attr, dplu.pric, dplu.vpri, dplu.inco, dplu.stor, dplu.warr);
+                        break;
+                    case "SPVIP":
+                        uVIP vip = new uVIP();
+                        dbVIP dvip = new dbVIP();
+                        usb.ReadVIP(i, ref vip, path);
+                        usb.Usb2Db_VIP(vip, ref dvip, mode);
+                        dt.Rows.Add(dvip.code, dvip.name, dvip.fave, dvip.recd, dvip.cash, dvip.tele, "");
+                        break;
+                }
+            }
+            ImportTable(dt);
         }
 
         /// <summary>Every column of the grid, headed by its text, with the values it shows.</summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Data;
 using System.Windows.Forms;
 using HSECR;
@@ -57,7 +58,20 @@ namespace Gartavo
         /// <summary>The file that holds a screen's data in a register.</summary>
         public static string FileName(string formCode)
         {
-            return formCode.ToUpper() + ".TXT";
+            return UsbFiles.ContainsKey(formCode) ? UsbFiles[formCode] : formCode.ToUpper() + ".TXT";
+        }
+
+        /// <summary>What a register takes for a screen's list: USBFile records where they exist, else text.</summary>
+        private byte[] DataToSend()
+        {
+            if (!UsbFiles.ContainsKey(dataCode))
+            {
+                return RegisterFile.Write(dataCode, data);
+            }
+            string file = Path.GetTempFileName();
+            File.Delete(file);
+            Write2USB(dataCode, data, file, UsbDecimals());
+            return File.Exists(file) ? File.ReadAllBytes(file) : new byte[0];
         }
 
         protected override void ExecItemTAG1()
@@ -78,7 +92,7 @@ namespace Gartavo
             {
                 if (flag == 0)
                 {
-                    return SystemInfo.objECR.WriteFile(FileName(dataCode), RegisterFile.Write(dataCode, data));
+                    return SystemInfo.objECR.WriteFile(FileName(dataCode), DataToSend());
                 }
                 if (flag == 1)
                 {

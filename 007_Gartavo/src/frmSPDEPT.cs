@@ -45,6 +45,8 @@ namespace Gartavo
             base.SetToolItemState("ItemTAG1", true);
             base.SetToolItemState("ItemTAG2", true);
 
+            base.SetToolItemState("ItemTAG4", true);
+            base.SetToolItemState("ItemTAG6", true);
             base.SetToolItemState("ItemTAG7", true);
 
             base.InitForm();

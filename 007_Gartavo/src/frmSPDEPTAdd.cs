@@ -174,7 +174,7 @@ namespace Gartavo
                 else
                 {
                     sql = Pub.GetSQL(DBCode.SPDEPT, new string[] { "5", deptname, deptappendprint, 
-                            deptretail, deptdiscount, deptadditional,deptprice,deptID,depttaxid});
+                            deptretail, deptdiscount, deptadditional,deptprice,depttaxid,deptID});
                 }
                 if (haveerror) { SystemInfo.db.ExecSQL(sql); }
             }

@@ -32,6 +32,8 @@ namespace Gartavo
             SetToolItemState("ItemTAG1", true);
             SetToolItemState("ItemTAG2", true);
             SetToolItemState("ItemTAG3", true);
+            SetToolItemState("ItemTAG4", true);
+            SetToolItemState("ItemTAG6", true);
             ImportFieldList = new string[]{"PLUID","PLUName","PLUCategory",
                 "PLUPrice","PLUPurchasePrice","PLUIncomePrice","PLUInventory","PLUPromptInventory"};
             base.InitForm();

@@ -33,6 +33,8 @@ namespace Gartavo
             this.SetToolItemState("ItemTAG1", true);
             this.SetToolItemState("ItemTAG2", true);
             this.SetToolItemState("ItemTAG3", true);
+            this.SetToolItemState("ItemTAG4", true);
+            this.SetToolItemState("ItemTAG6", true);
             this.SetToolItemState("ItemTAG7", true);
 
             base.InitForm();

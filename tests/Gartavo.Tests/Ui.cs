@@ -102,6 +102,17 @@ public static class Ui
         };
     }
 
+    /// <summary>Chooses a folder in the folder dialog that a screen opened.</summary>
+    public static Action<Form> PickFolder(string path)
+    {
+        return form =>
+        {
+            object dialog = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            ((FolderBrowserDialog)dialog).SelectedPath = path;
+            form.DialogResult = DialogResult.OK;
+        };
+    }
+
     public static Action<Form> Close(DialogResult result)
     {
         return form => form.DialogResult = result;
