@@ -18,6 +18,13 @@ namespace Gartavo
         SPDirectPLUCode,
         CodeSPVIP,
         SP,
+        SPCashier,
+        SPSalesPerson,
+        SPFoundingCustomer,
+        SPSigning,
+        SP_Packages,
+        spPackages,
+        spTax,
     }
 
     /// <summary>
@@ -32,6 +39,11 @@ namespace Gartavo
         private const string VipInsert = "INSERT INTO SP_VIP (VIPNo, VIPName, VIPDiscount, VIPPoints, VIPCash, VIPSerial, VIPPhone, VIPAddr, VIPAttr) VALUES (@1, @2, @3, @4, @5, @6, @7, @8, @9)";
         private const string VipUpdate = "UPDATE SP_VIP SET VIPName = @1, VIPDiscount = @2, VIPPoints = @3, VIPCash = @4, VIPPhone = @5, VIPAddr = @6 WHERE VIPNo = @7";
         private const string VipMax = "SELECT max(VIPSerial) AS myMax FROM SP_VIP";
+
+        private const string PackagesOne = "SELECT * FROM SP_Packages WHERE PackagesID = @1";
+        private const string PackagesInsert = "INSERT INTO SP_Packages (PackagesID, PackagesName, PackagesAppendPrint, PackagesRetail, PackagesDiscount, PackagesAdditional, Packagesprice, PackagesItem, PackagesPLUID1, PackagesPLUID2, PackagesPLUID3, PackagesPLUID4, PackagesPLUID5, PackagesPLUID6, PackagesPLUID7, PackagesPLUID8, PackagesPLUID9, PackagesPLUID10, PackagesPLUNo1, PackagesPLUNo2, PackagesPLUNo3, PackagesPLUNo4, PackagesPLUNo5, PackagesPLUNo6, PackagesPLUNo7, PackagesPLUNo8, PackagesPLUNo9, PackagesPLUNo10, PackagesTaxID) VALUES (@1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11, @12, @13, @14, @15, @16, @17, @18, @19, @20, @21, @22, @23, @24, @25, @26, @27, @28, @29)";
+        private const string PackagesUpdate = "UPDATE SP_Packages SET PackagesName = @1, PackagesAppendPrint = @2, PackagesRetail = @3, PackagesDiscount = @4, PackagesAdditional = @5, Packagesprice = @6, PackagesItem = @7, PackagesPLUID1 = @8, PackagesPLUID2 = @9, PackagesPLUID3 = @10, PackagesPLUID4 = @11, PackagesPLUID5 = @12, PackagesPLUID6 = @13, PackagesPLUID7 = @14, PackagesPLUID8 = @15, PackagesPLUID9 = @16, PackagesPLUID10 = @17, PackagesPLUNo1 = @18, PackagesPLUNo2 = @19, PackagesPLUNo3 = @20, PackagesPLUNo4 = @21, PackagesPLUNo5 = @22, PackagesPLUNo6 = @23, PackagesPLUNo7 = @24, PackagesPLUNo8 = @25, PackagesPLUNo9 = @26, PackagesPLUNo10 = @27, PackagesTaxID = @29 WHERE PackagesID = @28";
+        private const string TaxList = "SELECT TaxID, TaxName FROM SP_Tax WHERE TaxID < 10 ORDER BY TaxID DESC";
 
         private static readonly Dictionary<string, string> Statements = new Dictionary<string, string>
         {
@@ -63,7 +75,7 @@ namespace Gartavo
             ["POOwner.6"] = "SELECT PLUID FROM SP_PLU WHERE PLUCategory = @1",
             ["CSSum.6"] = "SELECT DPLUID FROM SP_DirectPLU WHERE DPLUCategory = @1",
             // The tax rates a department can take: the last digit of TaxID is what it keeps.
-            ["DITaxchange.4"] = "SELECT TaxID, TaxName FROM SP_Tax WHERE TaxID < 10 ORDER BY TaxID DESC",
+            ["DITaxchange.4"] = TaxList,
             // Items (SP_PLU): the list, the import (PLU) and the dialog (frmSPPLUAdd); 9 is the
             // list that frmSPPLUSearch narrows with the conditions 10 to 13 ({2}: =, > or <).
             ["PLU.0"] = PluList + " ORDER BY CDbl(p.PLUID)",
@@ -103,6 +115,42 @@ namespace Gartavo
             ["SP.5"] = VipUpdate,
             ["SP.6"] = "SELECT count(*) AS mycount FROM SP_VIP",
             ["SP.7"] = VipMax,
+            // Cashiers (SP_Cashier)
+            ["SPCashier.0"] = "SELECT cbool('false') AS SelectCheck, CashierID, CashierName, CashierPWD FROM SP_Cashier ORDER BY CashierID",
+            ["SPCashier.1"] = "DELETE FROM SP_Cashier WHERE CashierID = @1",
+            ["SPCashier.2"] = "SELECT * FROM SP_Cashier WHERE CashierID = @1",
+            ["SPCashier.3"] = "INSERT INTO SP_Cashier (CashierID, CashierName, CashierPWD) VALUES (@1, @2, @3)",
+            ["SPCashier.4"] = "UPDATE SP_Cashier SET CashierName = @1, CashierPWD = @2 WHERE CashierID = @3",
+            // Sales persons (SP_SalesPerson)
+            ["SPSalesPerson.5"] = "SELECT cbool('false') AS SelectCheck, SalesPersonID, SalesPersonName FROM SP_SalesPerson ORDER BY SalesPersonID",
+            ["SPSalesPerson.6"] = "DELETE FROM SP_SalesPerson WHERE SalesPersonID = @1",
+            ["SPSalesPerson.7"] = "SELECT * FROM SP_SalesPerson WHERE SalesPersonID = @1",
+            ["SPSalesPerson.8"] = "INSERT INTO SP_SalesPerson (SalesPersonID, SalesPersonName) VALUES (@1, @2)",
+            ["SPSalesPerson.9"] = "UPDATE SP_SalesPerson SET SalesPersonName = @1 WHERE SalesPersonID = @2",
+            // Founding customers (SP_FoundingCustomer)
+            ["SPFoundingCustomer.0"] = "SELECT cbool('false') AS SelectCheck, FoundingCustomerID, FoundingCustomerName FROM SP_FoundingCustomer ORDER BY FoundingCustomerID",
+            ["SPFoundingCustomer.1"] = "DELETE FROM SP_FoundingCustomer WHERE FoundingCustomerID = @1",
+            ["SPFoundingCustomer.2"] = "SELECT * FROM SP_FoundingCustomer WHERE FoundingCustomerID = @1",
+            ["SPFoundingCustomer.3"] = "INSERT INTO SP_FoundingCustomer (FoundingCustomerID, FoundingCustomerName) VALUES (@1, @2)",
+            ["SPFoundingCustomer.4"] = "UPDATE SP_FoundingCustomer SET FoundingCustomerName = @1 WHERE FoundingCustomerID = @2",
+            ["SPFoundingCustomer.11"] = "SELECT count(*) AS mycount FROM SP_FoundingCustomer",
+            // Signing (SP_Signing)
+            ["SPSigning.0"] = "SELECT cbool('false') AS SelectCheck, SigningID, SigningName FROM SP_Signing ORDER BY SigningID",
+            ["SPSigning.1"] = "DELETE FROM SP_Signing WHERE SigningID = @1",
+            ["SPSigning.2"] = "SELECT * FROM SP_Signing WHERE SigningID = @1",
+            ["SPSigning.3"] = "INSERT INTO SP_Signing (SigningID, SigningName) VALUES (@1, @2)",
+            ["SPSigning.4"] = "UPDATE SP_Signing SET SigningName = @1 WHERE SigningID = @2",
+            // Set meals (SP_Packages): the list and import (SP_Packages), the dialog (spPackages, spTax)
+            ["SP_Packages.0"] = "SELECT cbool('false') AS SelectCheck, PackagesID, PackagesName, PackagesAppendPrint, PackagesRetail, PackagesDiscount, PackagesAdditional, PackagesTaxID, Packagesprice, PackagesItem, PackagesPLUID1, PackagesPLUID2, PackagesPLUID3, PackagesPLUID4, PackagesPLUID5, PackagesPLUID6, PackagesPLUID7, PackagesPLUID8, PackagesPLUID9, PackagesPLUID10, PackagesPLUNo1, PackagesPLUNo2, PackagesPLUNo3, PackagesPLUNo4, PackagesPLUNo5, PackagesPLUNo6, PackagesPLUNo7, PackagesPLUNo8, PackagesPLUNo9, PackagesPLUNo10 FROM SP_Packages ORDER BY PackagesID",
+            ["SP_Packages.1"] = "DELETE FROM SP_Packages WHERE PackagesID = @1",
+            ["SP_Packages.3"] = PackagesOne,
+            ["SP_Packages.5"] = PackagesInsert,
+            ["SP_Packages.6"] = PackagesUpdate,
+            ["spPackages.3"] = PackagesOne,
+            ["spPackages.4"] = "SELECT PLUID, PLUName FROM SP_PLU",
+            ["spPackages.5"] = PackagesInsert,
+            ["spPackages.6"] = PackagesUpdate,
+            ["spTax.4"] = TaxList,
         };
 
         public static string Get(DBCode code, string selector)

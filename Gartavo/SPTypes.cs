@@ -24,3 +24,12 @@ namespace Gartavo
         SelectCheck, DPLUID, DPLUName, DPLUCategory, DPLUCategoryName, DPLUPrice, DPLUPurchasePrice, DPLUInventory, DPLUPromptInventory,
     }
 }
+
+namespace Gartavo
+{
+    /// <summary>Form codes that the screens name through a constant.</summary>
+    public static class Cons
+    {
+        public const string spPackagesAdd = "SPPackagesAdd";
+    }
+}

@@ -84,3 +84,8 @@ INSERT INTO SP_Tax (TaxID, TaxName, AutoTax, PrintTax, HaveTax, TaxRate) VALUES 
 CREATE TABLE SP_PLU (PLUID TEXT(13) PRIMARY KEY, PLUName TEXT(20), PLUCategory INT, PLUPrice DOUBLE, PLUPurchasePrice DOUBLE, PLUIncomePrice DOUBLE, PLUInventory DOUBLE, PLUPromptInventory DOUBLE);
 CREATE TABLE SP_DirectPLU (DPLUID TEXT(13) PRIMARY KEY, DPLUName TEXT(20), DPLUCategory INT, DPLUPrice DOUBLE, DPLUPurchasePrice DOUBLE, DPLUInventory DOUBLE, DPLUPromptInventory DOUBLE);
 CREATE TABLE SP_VIP (VIPNo TEXT(13) PRIMARY KEY, VIPName TEXT(20), VIPDiscount DOUBLE, VIPPoints DOUBLE, VIPCash DOUBLE, VIPSerial INT, VIPPhone TEXT(13), VIPAddr TEXT(100), VIPAttr TEXT(6));
+CREATE TABLE SP_Cashier (CashierID INT PRIMARY KEY, CashierName TEXT(20), CashierPWD TEXT(10));
+CREATE TABLE SP_SalesPerson (SalesPersonID INT PRIMARY KEY, SalesPersonName TEXT(20));
+CREATE TABLE SP_FoundingCustomer (FoundingCustomerID INT PRIMARY KEY, FoundingCustomerName TEXT(20));
+CREATE TABLE SP_Signing (SigningID INT PRIMARY KEY, SigningName TEXT(20));
+CREATE TABLE SP_Packages (PackagesID INT PRIMARY KEY, PackagesName TEXT(20), PackagesAppendPrint BIT, PackagesRetail BIT, PackagesDiscount BIT, PackagesAdditional BIT, PackagesTaxID INT, Packagesprice DOUBLE, PackagesItem INT, PackagesPLUID1 TEXT(13), PackagesPLUID2 TEXT(13), PackagesPLUID3 TEXT(13), PackagesPLUID4 TEXT(13), PackagesPLUID5 TEXT(13), PackagesPLUID6 TEXT(13), PackagesPLUID7 TEXT(13), PackagesPLUID8 TEXT(13), PackagesPLUID9 TEXT(13), PackagesPLUID10 TEXT(13), PackagesPLUNo1 INT, PackagesPLUNo2 INT, PackagesPLUNo3 INT, PackagesPLUNo4 INT, PackagesPLUNo5 INT, PackagesPLUNo6 INT, PackagesPLUNo7 INT, PackagesPLUNo8 INT, PackagesPLUNo9 INT, PackagesPLUNo10 INT);

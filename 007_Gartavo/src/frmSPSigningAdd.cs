@@ -1,12 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using Gartavo.Plugin;
 using System.Data;
 
 namespace Gartavo
 {
-    public class frmSPSigningAdd : Gartavo.Plugin.frmBaseDialog
+    public class frmSPSigningAdd : frmBaseDialog
     {
         private System.ComponentModel.IContainer components;
 
