@@ -25,6 +25,13 @@ namespace Gartavo
         SP_Packages,
         spPackages,
         spTax,
+        Setl,
+        SPKeyboard,
+        cu_PosMachine,
+        SPFunctionName,
+        DBSP,
+        SPReceipt,
+        SPSalesWindow,
     }
 
     /// <summary>
@@ -151,6 +158,31 @@ namespace Gartavo
             ["spPackages.5"] = PackagesInsert,
             ["spPackages.6"] = PackagesUpdate,
             ["spTax.4"] = TaxList,
+            // Settlements (SP_Settlement: the eight the finance report names)
+            ["Setl.0"] = "SELECT SettlementID, SettlementName, Exchangerate FROM SP_Settlement ORDER BY SettlementID",
+            ["Setl.2"] = "UPDATE SP_Settlement SET SettlementName = @1, Exchangerate = @2 WHERE SettlementID = @3",
+            // Keyboard: each button's key (SP_Keyboard), the keys there are (SP_KeyDefine)
+            ["SPKeyboard.0"] = "SELECT k.ButtonName, k.KeyboardCode, d.KeyboardDefine FROM SP_Keyboard k INNER JOIN SP_KeyDefine d ON k.KeyboardCode = d.KeyboardCode ORDER BY k.ButtonName",
+            ["SPKeyboard.2"] = "SELECT KeyboardCode, KeyboardDefine FROM SP_KeyDefine ORDER BY KeyboardCode",
+            ["SPKeyboard.3"] = "UPDATE SP_Keyboard SET KeyboardCode = @1 WHERE ButtonName = @2",
+            ["SPKeyboard.4"] = "UPDATE SP_Keyboard SET KeyboardCode = DefaultCode",
+            // Tax rates (SP_Tax), TaxID 0 being no tax
+            ["cu_PosMachine.2"] = "SELECT TaxID, TaxName, AutoTax, PrintTax, HaveTax, TaxRate FROM SP_Tax ORDER BY TaxID",
+            ["cu_PosMachine.3"] = "UPDATE SP_Tax SET TaxName = @1, AutoTax = @2, PrintTax = @3, HaveTax = @4, TaxRate = @5 WHERE TaxID = @6",
+            // Function names, advertisement lines
+            ["SPFunctionName.1"] = "SELECT FunctionID, FunctionName FROM SP_FunctionName ORDER BY FunctionID",
+            ["SPFunctionName.3"] = "UPDATE SP_FunctionName SET FunctionName = @1 WHERE FunctionID = @2",
+            ["DBSP.4"] = "SELECT AdvertisementID, AdvertisementName FROM SP_Advertisement ORDER BY AdvertisementID",
+            ["DBSP.5"] = "UPDATE SP_Advertisement SET AdvertisementName = @1 WHERE AdvertisementID = @2",
+            // Receipt lines (SP_Receipt) and logos (SP_Logo) of the receipt (kind 0) and the external one (kind 1)
+            ["SPReceipt.0"] = "SELECT ReceiptID, Location, Ispic, ReceiptText, TextAlign, TextSize FROM SP_Receipt WHERE ReceiptKind = @1 ORDER BY ReceiptID",
+            ["SPReceipt.1"] = "UPDATE SP_Receipt SET Location = @1, Ispic = @2, ReceiptText = @3, TextAlign = @4, TextSize = @5 WHERE ReceiptKind = @6 AND ReceiptID = @7",
+            ["SPReceipt.2"] = "SELECT LogoNo, LogoPic, LogoReversal, AutoInvert FROM SP_Logo WHERE LogoNo = @1",
+            ["SPReceipt.3"] = "UPDATE SP_Logo SET LogoPic = @1, LogoReversal = @2, AutoInvert = @3 WHERE LogoNo = @4",
+            // Sales windows (SP_SalesWindow)
+            ["SPSalesWindow.0"] = "SELECT SalesWindowID, SalesWindowName FROM SP_SalesWindow WHERE SalesWindowID = @1",
+            ["SPSalesWindow.1"] = "INSERT INTO SP_SalesWindow (SalesWindowID, SalesWindowName) VALUES (@1, @2)",
+            ["SPSalesWindow.2"] = "UPDATE SP_SalesWindow SET SalesWindowName = @1 WHERE SalesWindowID = @2",
         };
 
         public static string Get(DBCode code, string selector)

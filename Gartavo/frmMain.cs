@@ -21,6 +21,8 @@ namespace Gartavo
             Size = new System.Drawing.Size(1024, 720);
             MainMenuStrip = mnuMain;
             Controls.Add(mnuMain);
+            ShowForms programming = new ShowForms();
+            AddModule(programming.GetFormsList(), programming.GetForm);
             AddModule(Module("DI", "DIMacInfo", "DIMacParam"), GetForm);
         }
 

@@ -27,6 +27,10 @@ namespace Gartavo
             SubAdd("SPSettlement", 1);           
             SubAdd("SPKeyboardAdd", 0);
             SubAdd("SPTaxRate", 0);
+            SubAdd("SPDirectPLU", 1);
+            SubAdd("SPFunctionName", 0);
+            SubAdd("SPSalesWindow", 0);
+            SubAdd("SPAdvertisement", 0);
             return FormsList;
         }
         public System.Windows.Forms.Form GetForm(string frmName)

@@ -84,10 +84,9 @@ namespace Gartavo
                 }
                 for (int i = 0; i < AdvertisementName.Length; i++)
                 {
-                    // Single quotes are doubled because the text is placed into SQL statement
-                    // text; for example O'Neil is sent as O''Neil. A null slot is stored as an
-                    // empty string.
-                    string name = AdvertisementName[i] == null ? "" : AdvertisementName[i].Replace("'", "''");
+                    // The text travels as a parameter, so O'Neil is stored as written. A null slot
+                    // is stored as an empty string.
+                    string name = AdvertisementName[i] == null ? "" : AdvertisementName[i];
                     // Slot numbers are 1-based, so array index 0 is written as line "1" and index
                     // 7 as line "8".
                     sql.Add(Pub.GetSQL(DBCode.DBSP, "5", name, (i+1).ToString()));

@@ -165,7 +165,7 @@ namespace Gartavo
 
         private void button10_Click(object sender, EventArgs e)
         {
-            if (Pub.MessageBoxShowQuestion(Pub.GetResText(formCode, "MsgResetKeyboard")) == false)
+            if (Pub.MessageBoxShowQuestion(Pub.GetResText(formCode, "MsgResetKeyboard")) == true)
             {
                 List<string> sql = new List<string>();
                 sql.Add(Pub.GetSQL(DBCode.SPKeyboard, "4"));

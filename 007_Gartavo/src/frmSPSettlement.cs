@@ -187,7 +187,7 @@ namespace Gartavo
                 {
                     //保存
                     sql.Add(Pub.GetSQL(DBCode.Setl, "2",
-                        QuoteSqlText(SettlementName[i]), Exchangerate[i].ToString("f4"), (i + 1).ToString()));
+                        SettlementName[i], Exchangerate[i].ToString("f4"), (i + 1).ToString()));
                 }
 
                 if (isOK)
@@ -207,14 +207,6 @@ namespace Gartavo
         }
 
 
-        /// <summary>
-        /// Doubles single quotes so a name can sit inside a quoted SQL literal, e.g. Joe's becomes
-        /// Joe''s. A null name is written as an empty string.
-        /// </summary>
-        private static string QuoteSqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// One flag shared by all eight rate boxes. Each Leave handler clears it first, so it

@@ -57,7 +57,7 @@ public static class Ui
             timer.Stop();
             timer.Dispose();
         }
-        Assert.Empty(unexpected);
+        Assert.True(unexpected.Count == 0, string.Join("\n", unexpected));
         Assert.Equal(answers.Length, next);
     }
 
@@ -66,6 +66,25 @@ public static class Ui
         ToolStrip bar = (ToolStrip)form.Controls.Find("tsTool", true)[0];
         Assert.True(bar.Items[item].Available, item + " is not shown");
         bar.Items[item].PerformClick();
+    }
+
+    /// <summary>The user leaves the box (its Leave handlers run).</summary>
+    public static void Leave(Control control)
+    {
+        typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+    }
+
+    /// <summary>Sends to the first register listed in frmPubDownloadAll and closes it.</summary>
+    public static Action<Form> SendToFirstRegister(string expected)
+    {
+        return send =>
+        {
+            DataGridView grid = Find<DataGridView>(send, "dataGrid");
+            grid[0, 0].Value = true;
+            Click(send, "ItemTAG1");
+            Assert.Contains(expected, grid[9, 0].Value.ToString());
+            send.Close();
+        };
     }
 
     public static T Find<T>(Form form, string name) where T : Control
