@@ -32,6 +32,7 @@ namespace Gartavo
         DBSP,
         SPReceipt,
         SPSalesWindow,
+        ReportSalesCount,
     }
 
     /// <summary>
@@ -183,6 +184,17 @@ namespace Gartavo
             ["SPSalesWindow.0"] = "SELECT SalesWindowID, SalesWindowName FROM SP_SalesWindow WHERE SalesWindowID = @1",
             ["SPSalesWindow.1"] = "INSERT INTO SP_SalesWindow (SalesWindowID, SalesWindowName) VALUES (@1, @2)",
             ["SPSalesWindow.2"] = "UPDATE SP_SalesWindow SET SalesWindowName = @1 WHERE SalesWindowID = @2",
+            // The sales count report: 0 opens the query for a date range (the dates as the
+            // screen writes them), the conditions 2 to 5 narrow it, 1 closes it; 10 and 11 list
+            // the stations and cashiers.
+            ["ReportSalesCount.0"] = "SELECT a.MacSN, a.SalSnam, a.SalCnam, b.SalCode, b.SalName, sum(b.quty) AS quty1, sum(b.cash) AS cash1 FROM RPT_Sales a, RPT_SalesBase b WHERE b.MacSN = a.MacSN AND b.RPTNo = a.RPTNo AND a.SalTime >= CDate(@1) AND a.SalTime <= CDate(@2)",
+            ["ReportSalesCount.1"] = " GROUP BY a.MacSN, a.SalSnam, a.SalCnam, b.SalCode, b.SalName ORDER BY a.MacSN, a.SalSnam, a.SalCnam, b.SalCode",
+            ["ReportSalesCount.2"] = " AND b.SalClas = @1",
+            ["ReportSalesCount.3"] = " AND a.SalSnam = @1",
+            ["ReportSalesCount.4"] = " AND a.SalCnam = @1",
+            ["ReportSalesCount.5"] = " AND b.SalCode = @1",
+            ["ReportSalesCount.10"] = "SELECT DISTINCT SalSnam FROM RPT_Sales ORDER BY SalSnam",
+            ["ReportSalesCount.11"] = "SELECT DISTINCT SalCnam FROM RPT_Sales ORDER BY SalCnam",
         };
 
         public static string Get(DBCode code, string selector)

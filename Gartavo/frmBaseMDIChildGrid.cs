@@ -428,16 +428,22 @@ namespace Gartavo
             }
         }
 
+        /// <summary>The grid whose rows an export writes.</summary>
+        protected virtual DataGridView ExportGrid
+        {
+            get { return dataGrid; }
+        }
+
         /// <summary>The shown columns but the check box, headed by their texts, as the grid shows them.</summary>
         internal void ExportFile(string fileName)
         {
-            List<DataGridViewColumn> columns = dataGrid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.Name != SelectColumn).ToList();
+            List<DataGridViewColumn> columns = ExportGrid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.Name != SelectColumn).ToList();
             DataTable dt = new DataTable();
             foreach (DataGridViewColumn column in columns)
             {
                 dt.Columns.Add(column.HeaderText);
             }
-            foreach (DataGridViewRow row in dataGrid.Rows)
+            foreach (DataGridViewRow row in ExportGrid.Rows)
             {
                 dt.Rows.Add(columns.Select(c => (object)Convert.ToString(row.Cells[c.Index].FormattedValue)).ToArray());
             }

@@ -24,6 +24,7 @@ namespace Gartavo
             ShowForms programming = new ShowForms();
             AddModule(programming.GetFormsList(), programming.GetForm);
             AddModule(Module("DI", "DIMacInfo", "DIMacParam"), GetForm);
+            AddModule(Module("Report", "ReportSalesCount", "ReportCashier", "ReportCAT", "ReportDPLU"), GetForm);
         }
 
         /// <summary>The menu of a module whose screens this window opens itself (GetForm).</summary>
@@ -47,6 +48,14 @@ namespace Gartavo
                 case "DIMacParam":
                     new frmDIMacParam().ShowDialog();
                     break;
+                case "ReportSalesCount":
+                    return new frmReportSalesCount();
+                case "ReportCashier":
+                    return new frmReportCashier();
+                case "ReportCAT":
+                    return new frmReportCAT();
+                case "ReportDPLU":
+                    return new frmReportDPLU();
             }
             return null;
         }

@@ -188,8 +188,8 @@ namespace Gartavo
             String dttime2 = dtpEnd.Value.ToString();
             String sname = SqlEscape(txtSearch.Text);
             String sid = SqlEscape(txtSearchID.Text);
-            // This shared template serves only the set meal report, which formats it with five
-            // arguments; every other case either replaces it or builds its own text.
+            // This shared template serves the set meal and direct item reports, which format it
+            // with five arguments; every other case either replaces it or builds its own text.
             QuerySQL = "SELECT b.MacSN,SalName as {0},sum(quty) as quty1, sum(cash) as cash1 FROM RPT_Sales a, RPT_SalesBase b WHERE a.SalAttr<>4 And b.MacSN=a.MacSN And b.RPTNo=a.RPTNo And SalTime>#{1}# And SalTime<#{2}# and b.SalClas={3} and (b.SalAttr mod 16 < 8) {4} group by b.MacSN,SalName";
             switch (RPTFlag)
             {
@@ -224,6 +224,18 @@ namespace Gartavo
                         sname = "and SalName LIKE '%" + sname + "%'";
                     }
                     QuerySQL = string.Format(QuerySQL, "PackName", dttime1, dttime2, RepItem.TCLSSUIT, sname);
+                    break;
+                case RPT_FLag.RPT_DPLU:
+                    // Direct items sell as items whose code is a direct item's.
+                    if (sname != "")
+                    {
+                        sname = "and SalName LIKE '%" + sname + "%'";
+                    }
+                    if (sid != "")
+                    {
+                        sid = "and SalCode='" + sid + "'";
+                    }
+                    QuerySQL = string.Format(QuerySQL, "DPLUName", dttime1, dttime2, RepItem.TCLSSPLU, sname + " " + sid + " and SalCode in (select DPLUID from SP_DirectPLU)");
                     break;
                 case RPT_FLag.RPT_Fina: //财务统计
                     #region "announce anyone revise this part"

@@ -9,8 +9,8 @@ namespace Gartavo
             InitializeComponent();
         }
         /// <summary>
-        /// RPT_DPLU only has a period table; ExecItemRefresh has no branch for it, so it runs the
-        /// shared template with its placeholders left unfilled.
+        /// RPT_DPLU gives the periods; ExecItemRefresh fills the shared template for direct items,
+        /// which can be searched by code too.
         /// </summary>
         protected override void InitForm()
         {
@@ -19,6 +19,7 @@ namespace Gartavo
             base.QuerySQL = "";
             RPTFlag = RPT_FLag.RPT_DPLU;
             IsInitBaseForm = true;
+            txtSearchID.Visible = lblSearchID.Visible = true;
             base.InitForm();
         }
         protected override void Dispose(bool disposing)

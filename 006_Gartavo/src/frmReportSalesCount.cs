@@ -143,17 +143,17 @@ namespace Gartavo
             // the All text also adds no condition.
             if (snam != All)
             {
-                // Single quotes are doubled so the name can sit inside a quoted SQL literal.
-                QuerySQL += Pub.GetSQL(DBCode.ReportSalesCount, "3", snam.Replace("'", "''"));
+                // The names travel as parameters, so a name with a quote is passed as written.
+                QuerySQL += Pub.GetSQL(DBCode.ReportSalesCount, "3", snam);
             }
             if (cnam != All)
             {
-                QuerySQL += Pub.GetSQL(DBCode.ReportSalesCount, "4", cnam.Replace("'", "''"));
+                QuerySQL += Pub.GetSQL(DBCode.ReportSalesCount, "4", cnam);
             }
             // An empty code adds no condition; text made only of spaces still adds one.
             if (scode != "")
             {
-                QuerySQL += Pub.GetSQL(DBCode.ReportSalesCount, "5", scode.Replace("'", "''"));
+                QuerySQL += Pub.GetSQL(DBCode.ReportSalesCount, "5", scode);
             }
             
             // This uses the same date strings as the query.

@@ -110,6 +110,16 @@ namespace Jet
             }
         }
 
+        /// <summary>CDate(text): a date written in the current culture, in the form dates are stored in.</summary>
+        [SqliteFunction(Name = "CDATE", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class CDate : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                return DateTime.Parse(args[0].ToString(), CultureInfo.CurrentCulture).ToString(AccessSql.DateFormat, CultureInfo.InvariantCulture);
+            }
+        }
+
         [SqliteFunction(Name = "NOW", Arguments = 0, FuncType = FunctionType.Scalar)]
         public class Now : SqliteFunction
         {
