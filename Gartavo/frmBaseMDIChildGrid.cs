@@ -109,6 +109,10 @@ namespace Gartavo
 
         protected override void ExecItemRefresh()
         {
+            if (QuerySQL == "")
+            {
+                return;
+            }
             try
             {
                 DataTable dt = SystemInfo.db.GetDataTable(QuerySQL);
@@ -138,6 +142,12 @@ namespace Gartavo
             tsTool.Enabled = state;
             dataGrid.Enabled = state;
             if (state) dataGrid.Refresh();
+        }
+
+        /// <summary>The first value of the current row, or "" when no row is current.</summary>
+        protected string CurrentRowKey()
+        {
+            return dataGrid.CurrentRow == null ? "" : Convert.ToString(dataGrid.CurrentRow.Cells[0].Value);
         }
 
         /// <summary>The checked rows, else the current one.</summary>

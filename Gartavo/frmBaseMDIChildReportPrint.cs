@@ -15,7 +15,8 @@ namespace Gartavo
     /// <summary>
     /// The base of the report screens: the filters in panel1 on the left, and the viewer
     /// dispView in pnlDisp showing Report, the template Reports\ReportFile.grf filled by the rows
-    /// of QuerySQL on each refresh. Export writes the shown rows to an .xls file.
+    /// of QuerySQL on each refresh (a screen without them shows an empty report). Export writes
+    /// the shown rows to an .xls file.
     /// </summary>
     public class frmBaseMDIChildReportPrint : frmBaseMDIChildGrid
     {
@@ -51,7 +52,10 @@ namespace Gartavo
             {
                 if (!IgnoreTagExt && label.Tag is string) label.Text += ":";
             }
-            Report.LoadFromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", ReportFile + ".grf"));
+            if (ReportFile != "")
+            {
+                Report.LoadFromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", ReportFile + ".grf"));
+            }
             dispView.Report = Report;
             dispView.StartIndex = ReportStartIndex;
         }
@@ -61,7 +65,7 @@ namespace Gartavo
         {
             try
             {
-                Report.DataSource = SystemInfo.db.GetDataTable(QuerySQL);
+                Report.DataSource = QuerySQL == "" ? null : SystemInfo.db.GetDataTable(QuerySQL);
             }
             catch (Exception ex)
             {

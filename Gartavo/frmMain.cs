@@ -25,6 +25,11 @@ namespace Gartavo
             AddModule(programming.GetFormsList(), programming.GetForm);
             AddModule(Module("DI", "DIMacInfo", "DIMacParam"), GetForm);
             AddModule(Module("Report", "ReportSalesCount", "ReportCashier", "ReportCAT", "ReportDPLU"), GetForm);
+            AddModule(Module("KQ", "KQShift", "KQShiftRule", "KQRule", "KQRuleCalc", "KQRuleDepart", "KQRuleEmp", "KQHoliday",
+                "KQDepShift", "KQEmpShift", "KQEmpDayOff", "KQEmpOtSure", "KQEmpSignCard", "KQDataAssay", "KQReportData",
+                "KQReportDataFilter", "KQReportDay", "KQReportMJData", "KQReportMonth", "KQReportRecords", "KQReportTotal"), GetForm);
+            AddModule(Module("RS", "RSDepart", "RSEmp", "RSDimission", "RSEmpChart"), GetForm);
+            AddModule(Module("GZ", "GZItem", "GZRule", "GZRuleDepart", "GZRuleEmp", "GZReport"), GetForm);
         }
 
         /// <summary>The menu of a module whose screens this window opens itself (GetForm).</summary>
@@ -38,25 +43,15 @@ namespace Gartavo
             return module;
         }
 
-        /// <summary>An MDI child to show, or null for a dialog that has run here.</summary>
+        /// <summary>The screen frm + name: an MDI child to show, or null for a dialog that has run here.</summary>
         private static Form GetForm(string name)
         {
-            switch (name)
+            Form form = (Form)Activator.CreateInstance(Type.GetType("Gartavo.frm" + name));
+            if (!(form is frmBaseDialog))
             {
-                case "DIMacInfo":
-                    return new frmDIMacInfo();
-                case "DIMacParam":
-                    new frmDIMacParam().ShowDialog();
-                    break;
-                case "ReportSalesCount":
-                    return new frmReportSalesCount();
-                case "ReportCashier":
-                    return new frmReportCashier();
-                case "ReportCAT":
-                    return new frmReportCAT();
-                case "ReportDPLU":
-                    return new frmReportDPLU();
+                return form;
             }
+            form.ShowDialog();
             return null;
         }
 

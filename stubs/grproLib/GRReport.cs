@@ -27,8 +27,16 @@ namespace grproLib
         public string Format = "";
     }
 
+    public class GRSection : IGRSection
+    {
+    }
+
     public class GRReport
     {
+        /// <summary>Raised when the viewer starts showing the report, then once for its detail section.</summary>
+        public event Action Initialize;
+        public event Action<IGRSection> SectionFormat;
+        public readonly IGRSection Detail = new GRSection();
         public string Title = "";
         public string DateText = "";
         public List<GRField> Fields = new List<GRField>();
@@ -44,6 +52,12 @@ namespace grproLib
                 string[] parts = line.Substring(6).Split('|');
                 Fields.Add(new GRField { Name = parts[0], DataField = parts[1], Title = parts[2] });
             }
+        }
+
+        internal void Raise()
+        {
+            Initialize?.Invoke();
+            SectionFormat?.Invoke(Detail);
         }
 
         /// <summary>The field of that name, or null.</summary>
@@ -82,6 +96,7 @@ namespace grproLib
         /// <summary>Shows the report as it stands.</summary>
         public void Start()
         {
+            Report.Raise();
             lblTitle.Text = Report.Title;
             lblDate.Text = Report.DateText;
             Grid.Columns.Clear();

@@ -1,0 +1,26 @@
+// The designer half of frmKQEmpDayOffAdd: its controls and the members that its code names.
+using System.Windows.Forms;
+
+namespace Gartavo;
+
+partial class frmKQEmpDayOffAdd
+{
+
+	private void InitializeComponent()
+	{
+		SuspendLayout();
+		btnOk.Location = new System.Drawing.Point(216, 85);
+		btnOk.DialogResult = DialogResult.OK;
+		btnCancel.Location = new System.Drawing.Point(297, 85);
+		ClientSize = new System.Drawing.Size(384, 120);
+		Name = "frmKQEmpDayOffAdd";
+		ResumeLayout(false);
+	}
+
+	protected override void InitForm()
+	{
+		formCode = "KQEmpDayOffAdd";
+		base.InitForm();
+		Text = Title + "[" + CurrentOprt + "]";
+	}
+}
