@@ -38,6 +38,7 @@ namespace Gartavo
             pnlDisp.Controls.Add(dispView);
             Controls.Add(panel1);
             Controls.Add(pnlDisp);
+            panel1.BringToFront();
             pnlDisp.BringToFront();
             foreach (string item in new[] { "ItemAdd", "ItemEdit", "ItemDelete", "ItemImport", "ItemPrint" })
             {

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Gartavo;
 using Xunit;
@@ -19,6 +20,8 @@ public class StartTests
             Assert.True(main.IsMdiContainer);
             Assert.NotNull(main.MainMenuStrip);
             Assert.True(main.MainMenuStrip.Visible);
+            Assert.Equal(new[] { "Programming", "Registers", "Reports", "Attendance", "HR", "Payroll" },
+                main.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
         }
     }
 }
