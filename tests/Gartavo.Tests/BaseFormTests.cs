@@ -7,23 +7,15 @@ using System.Windows.Forms;
 using Gartavo;
 using Xunit;
 
-public class BaseFormTests : IDisposable
+public class BaseFormTests : ScreenTest
 {
-    private readonly frmMain main = new frmMain();
     private readonly frmSPTaste taste;
 
     public BaseFormTests()
     {
-        TestDb.Ensure();
         SystemInfo.db.ExecSQL("DELETE FROM SP_Taste");
-        main.Show();
         taste = new frmSPTaste { MdiParent = main };
         taste.Show();
-    }
-
-    public void Dispose()
-    {
-        main.Dispose();
     }
 
     private static object TasteName(string id)
@@ -65,13 +57,7 @@ public class BaseFormTests : IDisposable
     [Fact]
     public void ImportRefusesTheBadRowAndExportWritesTheGrid()
     {
-        DataTable sheet = new DataTable();
-        sheet.Columns.Add("Taste No.");
-        sheet.Columns.Add("TasteName");
-        sheet.Rows.Add("8", "Bitter");
-        sheet.Rows.Add("99", "Too far");
-        string file = Path.Combine(Path.GetTempPath(), "tastes-in.xls");
-        new ExcelIO(new Base()).Export("Tastes", sheet, file);
+        string file = Sheet("tastes-in", new[] { "Taste No.", "TasteName" }, new[] { "8", "Bitter" }, new[] { "99", "Too far" });
 
         Ui.Run(() => taste.ImportFile(file, "Sheet1"), Ui.Message("1 rows imported, 1 refused.\nRow 4: Taste No. is not correct: \"99\"."));
         Assert.Equal("Ｂｉｔｔｅｒ", TasteName("8"));

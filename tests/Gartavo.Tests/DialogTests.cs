@@ -8,22 +8,14 @@ using Gartavo;
 using Xunit;
 
 /// <summary>The programming dialogs of the SP menu: load, refuse a bad value, save, send.</summary>
-public class DialogTests : IDisposable
+public class DialogTests : ScreenTest
 {
-    private readonly frmMain main = new frmMain();
     private readonly string till;
 
     public DialogTests()
     {
-        TestDb.Ensure();
         SystemInfo.db.ExecSQL("DELETE FROM DI_MacInfo");
         till = TestDb.Register(41, true);
-        main.Show();
-    }
-
-    public void Dispose()
-    {
-        main.Dispose();
     }
 
     private static object Value(string sql)

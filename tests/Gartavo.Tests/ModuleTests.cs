@@ -7,19 +7,10 @@ using Gartavo;
 using Xunit;
 
 /// <summary>The attendance, HR and payroll screens: their menus, dialogs and handlers.</summary>
-public class ModuleTests : IDisposable
+public class ModuleTests : ScreenTest
 {
-    private readonly frmMain main = new frmMain();
-
     public ModuleTests()
     {
-        TestDb.Ensure();
-        main.Show();
-    }
-
-    public void Dispose()
-    {
-        main.Dispose();
     }
 
     private static T Field<T>(object form, string name)

@@ -6,28 +6,11 @@ using System.Windows.Forms;
 using Gartavo;
 using Xunit;
 
-public class ProgrammingData2Tests : IDisposable
+public class ProgrammingData2Tests : ScreenTest
 {
-    private readonly frmMain main = new frmMain();
-    private readonly Base Pub = new Base();
-
     public ProgrammingData2Tests()
     {
-        TestDb.Ensure();
         SystemInfo.db.ExecSQL(new System.Collections.Generic.List<string> { "DELETE FROM SP_Cashier", "DELETE FROM SP_SalesPerson", "DELETE FROM SP_FoundingCustomer", "DELETE FROM SP_Signing", "DELETE FROM SP_Packages", "DELETE FROM SP_PLU" });
-        main.Show();
-    }
-
-    public void Dispose()
-    {
-        main.Dispose();
-    }
-
-    private T Open<T>() where T : Form, new()
-    {
-        T form = new T { MdiParent = main };
-        form.Show();
-        return form;
     }
 
     private static object Value(string sql)
@@ -57,12 +40,7 @@ public class ProgrammingData2Tests : IDisposable
             new[] { "txtCashierID", "5", "txtCashierName", "Ann", "txtCashierPWD", "1234" }, new[] { "txtCashierName", "Anna" },
             () => Value("SELECT CashierName FROM SP_Cashier WHERE CashierID = 5"));
 
-        DataTable sheet = new DataTable();
-        foreach (string column in new[] { "Cashier no.", "Cashier", "Password" }) sheet.Columns.Add(column);
-        sheet.Rows.Add("6", "Bob", "");
-        sheet.Rows.Add("60", "Carl", "1");
-        string file = Path.Combine(Path.GetTempPath(), "cashiers.xls");
-        new ExcelIO(Pub).Export("Cashiers", sheet, file);
+        string file = Sheet("cashiers", new[] { "Cashier no.", "Cashier", "Password" }, new[] { "6", "Bob", "" }, new[] { "60", "Carl", "1" });
         Ui.Run(() => cashiers.ImportFile(file, "Sheet1"), Ui.Message("1 rows imported, 1 refused.\nRow 4: Cashier no. is not correct: \"60\"."));
         Assert.Equal("0", Value("SELECT CashierPWD FROM SP_Cashier WHERE CashierID = 6"));
     }
@@ -91,12 +69,7 @@ public class ProgrammingData2Tests : IDisposable
             new[] { "txtSigningID", "3", "txtSigningName", "Staff" }, new[] { "txtSigningName", "Staff meal" },
             () => Value("SELECT SigningName FROM SP_Signing WHERE SigningID = 3"));
 
-        DataTable sheet = new DataTable();
-        foreach (string column in new[] { "SigningID", "SigningName" }) sheet.Columns.Add(column);
-        sheet.Rows.Add("4", "Guest");
-        sheet.Rows.Add("x", "Bad");
-        string file = Path.Combine(Path.GetTempPath(), "signing.xls");
-        new ExcelIO(Pub).Export("Signing", sheet, file);
+        string file = Sheet("signing", new[] { "SigningID", "SigningName" }, new[] { "4", "Guest" }, new[] { "x", "Bad" });
         Ui.Run(() => signing.ImportFile(file, "Sheet1"), Ui.Message("1 rows imported, 1 refused.\nRow 4: Signing no. is not correct: \"x\"."));
         Assert.Equal("Ｇｕｅｓｔ", Value("SELECT SigningName FROM SP_Signing WHERE SigningID = 4"));
     }
@@ -120,12 +93,8 @@ public class ProgrammingData2Tests : IDisposable
         Ui.Run(() => Ui.Click(meals, "ItemEdit"), Ui.Fill("txtPackagesName", "Dinner"), Ui.Message("Saved."));
         Assert.Equal("Dinner", Value("SELECT PackagesName FROM SP_Packages WHERE PackagesID = 8"));
 
-        DataTable sheet = new DataTable();
-        foreach (string column in new[] { "PackagesID", "PackagesName", "Packagesprice", "PackagesItem", "PackagesPLUID1", "PackagesPLUNo1" }) sheet.Columns.Add(column);
-        sheet.Rows.Add("9", "Tea set", "4", "1", "101", "1");
-        sheet.Rows.Add("10", "Too big", "4", "11", "101", "1");
-        string file = Path.Combine(Path.GetTempPath(), "meals.xls");
-        new ExcelIO(Pub).Export("Set meals", sheet, file);
+        string file = Sheet("meals", new[] { "PackagesID", "PackagesName", "Packagesprice", "PackagesItem", "PackagesPLUID1", "PackagesPLUNo1" },
+            new[] { "9", "Tea set", "4", "1", "101", "1" }, new[] { "10", "Too big", "4", "11", "101", "1" });
         Ui.Run(() => meals.ImportFile(file, "Sheet1"), Ui.Message("1 rows imported, 1 refused.\nRow 4: Items is not correct: \"11\"."));
         Assert.Equal(2, Ui.Find<DataGridView>(meals, "dataGrid").RowCount);
     }

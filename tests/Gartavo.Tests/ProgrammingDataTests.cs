@@ -6,28 +6,11 @@ using System.Windows.Forms;
 using Gartavo;
 using Xunit;
 
-public class ProgrammingDataTests : IDisposable
+public class ProgrammingDataTests : ScreenTest
 {
-    private readonly frmMain main = new frmMain();
-    private readonly Base Pub = new Base();
-
     public ProgrammingDataTests()
     {
-        TestDb.Ensure();
         SystemInfo.db.ExecSQL(new System.Collections.Generic.List<string> { "DELETE FROM SP_DEPT", "DELETE FROM SP_PLU", "DELETE FROM SP_DirectPLU", "DELETE FROM SP_VIP" });
-        main.Show();
-    }
-
-    public void Dispose()
-    {
-        main.Dispose();
-    }
-
-    private T Open<T>() where T : Form, new()
-    {
-        T form = new T { MdiParent = main };
-        form.Show();
-        return form;
     }
 
     private void Dept(string id, string name)
@@ -84,13 +67,9 @@ public class ProgrammingDataTests : IDisposable
     public void ItemImportRefusesABadRowAndSearchNarrowsTheList()
     {
         Dept("1", "Dairy");
-        DataTable sheet = new DataTable();
-        foreach (string column in new[] { "Item no.", "Item", "Dept. no.", "Price", "Purchase price", "Income", "Stock", "Minimum stock" }) sheet.Columns.Add(column);
-        sheet.Rows.Add("11", "Milk", "1", "1.2", "0.8", "0", "40", "5");
-        sheet.Rows.Add("12", "Cheese", "1", "cheap", "3", "0", "10", "2");
-        sheet.Rows.Add("13", "Butter", "1", "2.5", "1.5", "0", "8", "2");
-        string file = Path.Combine(Path.GetTempPath(), "items.xls");
-        new ExcelIO(Pub).Export("Items", sheet, file);
+        string file = Sheet("items", new[] { "Item no.", "Item", "Dept. no.", "Price", "Purchase price", "Income", "Stock", "Minimum stock" },
+            new[] { "11", "Milk", "1", "1.2", "0.8", "0", "40", "5" }, new[] { "12", "Cheese", "1", "cheap", "3", "0", "10", "2" },
+            new[] { "13", "Butter", "1", "2.5", "1.5", "0", "8", "2" });
         frmSPPLU items = Open<frmSPPLU>();
 
         Ui.Run(() => items.ImportFile(file, "Sheet1"), Ui.Message("2 rows imported, 1 refused.\nRow 4: Price is not correct: \"cheap\"."));

@@ -6,20 +6,11 @@ using System.Windows.Forms;
 using Gartavo;
 using Xunit;
 
-public class RegisterTests : IDisposable
+public class RegisterTests : ScreenTest
 {
-    private readonly frmMain main = new frmMain();
-
     public RegisterTests()
     {
-        TestDb.Ensure();
         SystemInfo.db.ExecSQL("DELETE FROM DI_MacInfo");
-        main.Show();
-    }
-
-    public void Dispose()
-    {
-        main.Dispose();
     }
 
     private static int LogRows(string oprt)

@@ -7,7 +7,7 @@ using Gartavo;
 using Xunit;
 
 /// <summary>The reports on sales that a register holds (register 51 of the stand-in).</summary>
-public class ReportTests : IDisposable
+public class ReportTests : ScreenTest
 {
     private const string Sales = "[RPT_Sales]\nRPTNo\tSalTime\tSalAttr\tSalCnam\tSalSnam\tSalTota\n"
         + "1\t2026-12-02 10:15:00\t0\tO'Brien\tFront\t12.5\n2\t2026-12-03 18:40:00\t0\tAnn\tBar\t20\n3\t2026-11-20 09:00:00\t0\tAnn\tFront\t99\n"
@@ -18,22 +18,14 @@ public class ReportTests : IDisposable
     private const string Reports = "[RPT_CAT]\nRPTNo\tRPTTime\tCATName\tquty\tcash\n1\t2026-12-03 20:00\tBakery\t6\t15\n"
         + "[RPT_DPLU]\nRPTNo\tRPTTime\tDPLUName\tquty\tcash\n1\t2026-12-03 20:00\tTea\t1\t7.5\n"
         + "[RPT_Cash]\nRPTNo\tRPTTime\tCashName\tquty\tcash\n1\t2026-12-03 20:00\tAnn\t1\t20\n";
-    private readonly frmMain main = new frmMain();
 
     public ReportTests()
     {
-        TestDb.Ensure();
         new Base().initDecimal(2);
         SystemInfo.db.ExecSQL(new System.Collections.Generic.List<string> { "DELETE FROM RPT_Sales", "DELETE FROM RPT_SalesBase", "DELETE FROM RPT_CAT", "DELETE FROM RPT_DPLU", "DELETE FROM RPT_Cash", "DELETE FROM DI_MacInfo", "DELETE FROM SP_DirectPLU" });
         string till = TestDb.Register(51, true);
         File.WriteAllText(Path.Combine(till, "SALES.TXT"), Sales);
         File.WriteAllText(Path.Combine(till, "REPORT.TXT"), Reports);
-        main.Show();
-    }
-
-    public void Dispose()
-    {
-        main.Dispose();
     }
 
     private static string[] Shown(Form report)
