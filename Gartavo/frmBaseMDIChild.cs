@@ -7,7 +7,7 @@ namespace Gartavo
     /// <summary>
     /// The base of the MDI screens: a toolbar whose buttons run the virtual ExecItem... methods,
     /// with CurrentTool holding the text of the button being run, and a status line. Add, Edit,
-    /// Delete, Refresh, Import, Export and Print show unless SetToolItemState hides them; the
+    /// Delete and Refresh show unless SetToolItemState hides them; Import, Export, Print, the
     /// separator ItemLine1 and ItemTAG1 to ItemTAG7 show when it turns them on. Texts come from the
     /// form's section, key = item name.
     /// </summary>
@@ -33,7 +33,7 @@ namespace Gartavo
             {
                 ToolStripItem tool = item.Value == null ? (ToolStripItem)new ToolStripSeparator() : new ToolStripButton();
                 tool.Name = item.Key;
-                tool.Available = !item.Key.StartsWith("ItemTAG") && item.Key != "ItemLine1";
+                tool.Available = !item.Key.StartsWith("ItemTAG") && Array.IndexOf(new[] { "ItemLine1", "ItemImport", "ItemExport", "ItemPrint" }, item.Key) < 0;
                 Action action = item.Value;
                 tool.Click += (s, e) =>
                 {

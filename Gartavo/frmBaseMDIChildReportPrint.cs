@@ -40,7 +40,7 @@ namespace Gartavo
             Controls.Add(pnlDisp);
             panel1.BringToFront();
             pnlDisp.BringToFront();
-            foreach (string item in new[] { "ItemAdd", "ItemEdit", "ItemDelete", "ItemImport", "ItemPrint" })
+            foreach (string item in new[] { "ItemAdd", "ItemEdit", "ItemDelete" })
             {
                 SetToolItemState(item, false);
             }

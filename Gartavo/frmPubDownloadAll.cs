@@ -45,7 +45,7 @@ namespace Gartavo
         protected override void InitForm()
         {
             formCode = "PubDownloadAll";
-            foreach (string item in new[] { "ItemAdd", "ItemEdit", "ItemDelete", "ItemRefresh", "ItemImport", "ItemExport", "ItemPrint" })
+            foreach (string item in new[] { "ItemAdd", "ItemEdit", "ItemDelete", "ItemRefresh" })
             {
                 SetToolItemState(item, false);
             }

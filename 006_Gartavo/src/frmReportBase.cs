@@ -33,6 +33,7 @@ namespace Gartavo
         {
             ReportStartIndex = 1;
             base.SetToolItemState("ItemTAG2", true);//设置下载按钮
+            base.SetToolItemState("ItemExport", true);
             if (IsInitBaseForm)
             {
                 base.InitForm();

@@ -28,6 +28,7 @@ namespace Gartavo
             ReportFile = "ReportSalesCount";
             IgnoreTagExt = true;
             IsInitBaseForm = true;
+            SetToolItemState("ItemExport", true);
             // All must be loaded before initcbb, because the first combo items and the filter
             // checks both use this text.
             All = Pub.GetResText(formCode, "All", "");

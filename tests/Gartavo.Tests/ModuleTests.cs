@@ -47,6 +47,7 @@ public class ModuleTests : ScreenTest
                 Form screen = main.ActiveMdiChild;
                 Assert.Equal(type, screen.GetType().Name);
                 ToolStrip bar = Ui.Find<ToolStrip>(screen, "tsTool");
+                Assert.DoesNotContain(bar.Items.Cast<ToolStripItem>(), i => i.Available && (i.Name == "ItemImport" || i.Name == "ItemExport" || i.Name == "ItemPrint"));
                 string dialog = type == "frmKQReportDay" ? "ItemTAG1" : "ItemAdd";
                 if (bar.Items[dialog].Available)
                 {

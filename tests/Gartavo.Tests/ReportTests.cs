@@ -63,6 +63,7 @@ public class ReportTests : ScreenTest
         Form report = Fetched(main.OpenForm("ReportCAT"));
         Assert.Equal("2026-12-03 20:00", Ui.Find<ComboBox>(report, "cbbTime").Text);
         Assert.Equal(new[] { "51|Bakery|6.00|15.00", "51|Drinks|2.00|17.50" }, Show(report, December, January));
+        Assert.True(Ui.Find<ToolStrip>(report, "tsTool").Items["ItemExport"].Available);
         string file = Path.Combine(Path.GetTempPath(), "departments.xls");
         Ui.Run(() => ((frmBaseMDIChildGrid)report).ExportFile(file), Ui.Message("Exported."));
         System.Data.DataTable exported = new ExcelIO(new Base()).Import(file, "Sheet1");

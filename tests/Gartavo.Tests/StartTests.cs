@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Gartavo;
@@ -6,9 +7,46 @@ using Xunit;
 public class StartTests
 {
     [Fact]
-    public void StartupReturnsThroughTheRuntimeStandIn()
+    public void AnErrorInAScreenIsShownAndTheProgramGoesOn()
     {
-        InfaceGartavo.Startup();
+        TestDb.Ensure();
+        Timer start = new Timer { Interval = 50 };
+        start.Tick += (s, e) =>
+        {
+            start.Stop();
+            frmMain main = Application.OpenForms.OfType<frmMain>().Single();
+            Form report = main.OpenForm("ReportSalesCount");
+            ComboBox cashier = Ui.Find<ComboBox>(report, "cbbCnam");
+            cashier.SelectedIndex = -1;
+            cashier.Text = "Nobody";
+            try
+            {
+                Ui.Click(report, "ItemRefresh");
+                main.Close();
+            }
+            catch (Exception ex)
+            {
+                // What the message loop does with an exception that a click's handler lets through.
+                Application.OnThreadException(ex);
+            }
+        };
+        start.Start();
+        Ui.Run(() => typeof(frmMain).Assembly.EntryPoint.Invoke(null, null), form =>
+        {
+            frmMain main = Application.OpenForms.OfType<frmMain>().Single();
+            main.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    Assert.IsType<frmSPDEPT>(main.OpenForm("SPDEPT"));
+                }
+                finally
+                {
+                    main.Close();
+                }
+            }));
+            Ui.Message("Object reference not set")(form);
+        });
     }
 
     [Fact]
