@@ -619,9 +619,8 @@ namespace USBFile
 		#region 读报表数据
 		/// <summary>
 		/// Turns a raw item record into text. Any exception is swallowed, so fields converted
-		/// before the failure keep their values and the rest stay "". The name scan needs a zero
-		/// byte within the 20 name bytes; otherwise the index runs past the array, the exception is
-		/// swallowed and every field stays "".
+		/// before the failure keep their values and the rest stay "". A name that fills its 20
+		/// bytes has no zero byte after it.
 		/// </summary>
 		public virtual void Usb2Db_SPLU(uSPLU plu, ref dbSPLU dplu, int point)
 		{
@@ -629,9 +628,9 @@ namespace USBFile
 			try
 			{
 				int nameLen = 0;
-				while(plu.name[nameLen++] != 0x00);
-				byte[] tmp = new byte[nameLen - 1];
-				for(int m=0; m<nameLen-1; m++)
+				while(nameLen < plu.name.Length && plu.name[nameLen] != 0x00) nameLen++;
+				byte[] tmp = new byte[nameLen];
+				for(int m=0; m<nameLen; m++)
 				{
 					tmp[m] = plu.name[m];
 				}
@@ -664,9 +663,9 @@ namespace USBFile
 			try
 			{
 				int nameLen = 0;
-				while(dept.name[nameLen++] != 0x00);
-				byte[] tmp = new byte[nameLen - 1];
-				for(int m=0; m<nameLen-1; m++)
+				while(nameLen < dept.name.Length && dept.name[nameLen] != 0x00) nameLen++;
+				byte[] tmp = new byte[nameLen];
+				for(int m=0; m<nameLen; m++)
 				{
 					tmp[m] = dept.name[m];
 				}
@@ -702,9 +701,9 @@ namespace USBFile
 			try
 			{
 				int nameLen = 0;
-				while(vip.name[nameLen++] != 0x00);
-				byte[] tmp = new byte[nameLen - 1];
-				for(int m=0; m<nameLen-1; m++)
+				while(nameLen < vip.name.Length && vip.name[nameLen] != 0x00) nameLen++;
+				byte[] tmp = new byte[nameLen];
+				for(int m=0; m<nameLen; m++)
 				{
 					tmp[m] = vip.name[m];
 				}

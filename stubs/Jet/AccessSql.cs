@@ -120,6 +120,26 @@ namespace Jet
             }
         }
 
+        /// <summary>
+        /// x LIKE pattern, which SQLite hands to like(pattern, x): % and _ as before, comparing text
+        /// as Access does, ignoring case and character width ("Lemon" finds "Ｌｅｍｏｎ").
+        /// </summary>
+        [SqliteFunction(Name = "LIKE", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public class Like : SqliteFunction
+        {
+            private static string Fold(object value)
+            {
+                return value.ToString().Normalize(NormalizationForm.FormKC).ToUpperInvariant();
+            }
+
+            public override object Invoke(object[] args)
+            {
+                if (args[0] is DBNull || args[1] is DBNull) return null;
+                string pattern = "^" + Regex.Escape(Fold(args[0])).Replace("%", ".*").Replace("_", ".") + "$";
+                return Regex.IsMatch(Fold(args[1]), pattern, RegexOptions.Singleline) ? 1 : 0;
+            }
+        }
+
         [SqliteFunction(Name = "NOW", Arguments = 0, FuncType = FunctionType.Scalar)]
         public class Now : SqliteFunction
         {

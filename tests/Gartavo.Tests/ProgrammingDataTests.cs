@@ -77,7 +77,7 @@ public class ProgrammingDataTests : ScreenTest
         Assert.Equal(new object[] { "11", "13" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["PLUID"].Value));
         Assert.Equal("Dairy", grid["PLUCategoryName", 0].Value);
 
-        Ui.Run(() => Ui.Click(items, "ItemTAG3"), Ui.Fill("txtPLUName", "Ｂｕｔ", "cbbPLUPrice", ">", "txtPLUPrice", "2"));
+        Ui.Run(() => Ui.Click(items, "ItemTAG3"), Ui.Fill("txtPLUName", "but", "cbbPLUPrice", ">", "txtPLUPrice", "2"));
         Assert.Equal("13", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["PLUID"].Value);
         Ui.Click(items, "ItemRefresh");
         Assert.Equal(2, grid.RowCount);
@@ -99,7 +99,7 @@ public class ProgrammingDataTests : ScreenTest
     {
         frmSPVIP members = Open<frmSPVIP>();
         Ui.Run(() => Ui.Click(members, "ItemAdd"),
-            Ui.Fill("txtVIPNo", "31", "txtVIPName", "Ann", "txtVIPCash", "20"), Ui.Message("Saved."),
+            Named("txtVIPName", "Ann", "txtVIPNo", "31", "txtVIPCash", "20"), Ui.Message("Saved."),
             Ui.Fill("txtVIPNo", "32", "txtVIPName", "Bob", "txtVIPPoints", "7", "txtVIPCash", "5"), Ui.Message("Saved."),
             Ui.Close(DialogResult.Cancel));
         Assert.Equal(new object[] { 1, 2 }, new[] { Row("SELECT VIPSerial FROM SP_VIP WHERE VIPNo = '31'")[0], Row("SELECT VIPSerial FROM SP_VIP WHERE VIPNo = '32'")[0] });
@@ -107,20 +107,35 @@ public class ProgrammingDataTests : ScreenTest
         Ui.Run(() => Ui.Click(members, "ItemTAG3"), Ui.Fill("txtVIPPoints", "5", "cbbVIPPoints", ">"));
         DataGridView grid = Ui.Find<DataGridView>(members, "dataGrid");
         Assert.Equal("Bob", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["VIPName"].Value);
+        Ui.Run(() => Ui.Click(members, "ItemTAG3"), Ui.Fill("txtVIPName", "ann"));
+        Assert.Equal("Ａｎｎ", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["VIPName"].Value);
+    }
+
+    /// <summary>Types the name and leaves its box as a user does, then fills the others and presses OK.</summary>
+    private static Action<Form> Named(string box, string name, params string[] others)
+    {
+        return form =>
+        {
+            TextBox text = Ui.Find<TextBox>(form, box);
+            text.Text = name;
+            Ui.Leave(text);
+            Ui.Fill(others)(form);
+        };
     }
 
     [Fact]
     public void UsbFileWrittenIsReadBackIntoAnEmptyList()
     {
-        Dept("3", "Ｍｅａｔ");
         Dept("12", "Ｆｉｓｈ");
         string stick = Path.Combine(Path.GetTempPath(), "gartavo-usb");
         Directory.CreateDirectory(stick);
         File.Delete(Path.Combine(stick, "PROGDEPT.TXT"));
         frmSPDEPT depts = Open<frmSPDEPT>();
+        Ui.Run(() => Ui.Click(depts, "ItemAdd"), Named("txtDEPTName", "Vegetables", "txtDEPTID", "3", "txtDEPTprice", "0"), Ui.Message("Saved."), Ui.Close(DialogResult.Cancel));
         DataGridView grid = Ui.Find<DataGridView>(depts, "dataGrid");
         Func<object[][]> rows = () => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Skip(1).Where(c => c.OwningColumn.Name != "DEPTTaxID").Select(c => c.Value).ToArray()).ToArray();
         object[][] before = rows();
+        Assert.Equal("Ｖｅｇｅｔａｂｌｅｓ", before[0][1]);
 
         Ui.Run(() => Ui.Click(depts, "ItemTAG6"), Ui.PickFolder(stick), Ui.Message("Saved."));
         Assert.Equal(72, new FileInfo(Path.Combine(stick, "PROGDEPT.TXT")).Length);
