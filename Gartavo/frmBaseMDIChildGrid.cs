@@ -444,10 +444,11 @@ namespace Gartavo
             get { return dataGrid; }
         }
 
-        /// <summary>The shown columns but the check box, headed by their texts, as the grid shows them.</summary>
+        /// <summary>The shown columns and those that the import reads, but the check box, headed by their texts, as the grid shows them.</summary>
         internal void ExportFile(string fileName)
         {
-            List<DataGridViewColumn> columns = ExportGrid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.Name != SelectColumn).ToList();
+            List<DataGridViewColumn> columns = ExportGrid.Columns.Cast<DataGridViewColumn>()
+                .Where(c => (c.Visible || (ImportFieldList ?? new string[0]).Contains(c.Name)) && c.Name != SelectColumn).ToList();
             DataTable dt = new DataTable();
             foreach (DataGridViewColumn column in columns)
             {

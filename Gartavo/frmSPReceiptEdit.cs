@@ -84,9 +84,11 @@ namespace Gartavo
             return (string)((DataGridViewComboBoxColumn)dgvLines.Columns[key]).Items[index];
         }
 
-        private int ChoiceIndex(DataGridViewRow row, string key)
+        /// <summary>The index of the line's choice; a line whose choice was not made keeps its previous value.</summary>
+        private int ChoiceIndex(DataGridViewRow row, string key, int previous)
         {
-            return ((DataGridViewComboBoxColumn)dgvLines.Columns[key]).Items.IndexOf(row.Cells[key].Value);
+            int index = ((DataGridViewComboBoxColumn)dgvLines.Columns[key]).Items.IndexOf(row.Cells[key].Value);
+            return index < 0 ? previous : index;
         }
 
         private void LoadData()
@@ -139,11 +141,11 @@ namespace Gartavo
             foreach (DataGridViewRow row in dgvLines.Rows)
             {
                 Receipt line = lines[row.Index];
-                line.Location = ChoiceIndex(row, "Location");
+                line.Location = ChoiceIndex(row, "Location", line.Location);
                 line.Ispic = Pub.ValueToBool(row.Cells["Ispic"].Value);
                 line.Text = Convert.ToString(row.Cells["Text"].Value);
-                line.TextAlign = ChoiceIndex(row, "TextAlign");
-                line.TextSize = ChoiceIndex(row, "TextSize");
+                line.TextAlign = ChoiceIndex(row, "TextAlign", line.TextAlign);
+                line.TextSize = ChoiceIndex(row, "TextSize", line.TextSize);
             }
             if (lines.Any(l => l.Ispic) && logo.Pic == null)
             {

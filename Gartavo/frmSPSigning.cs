@@ -11,6 +11,7 @@ namespace Gartavo
         protected override void InitForm()
         {
             formCode = "SPSigning";
+            ClientSize = new System.Drawing.Size(552, 326);
             AddColumn(1, "SelectCheck", false, false, 1, 60);
             AddColumn(0, "SigningID", false, true, 0);
             AddColumn(0, "SigningName", false, false, 0);

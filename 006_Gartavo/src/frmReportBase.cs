@@ -230,11 +230,11 @@ namespace Gartavo
                     // Direct items sell as items whose code is a direct item's.
                     if (sname != "")
                     {
-                        sname = "and SalName LIKE '%" + sname + "%'";
+                        sname = "and SalName LIKE " + DBAccess.Param("%" + txtSearch.Text + "%");
                     }
                     if (sid != "")
                     {
-                        sid = "and SalCode='" + sid + "'";
+                        sid = "and SalCode=" + DBAccess.Param(txtSearchID.Text);
                     }
                     QuerySQL = string.Format(QuerySQL, "DPLUName", dttime1, dttime2, RepItem.TCLSSPLU, sname + " " + sid + " and SalCode in (select DPLUID from SP_DirectPLU)");
                     break;

@@ -36,9 +36,10 @@ namespace Gartavo
             cbbKeyClass.Items.Add(Pub.GetResText(formCode, "KVALTAST", ""));
             cbbKeyClass.Items.Add(Pub.GetResText(formCode, "KVALSUIT", ""));
             cbbKeyClass.Items.Add(Pub.GetResText(formCode, "KVALDEPT", ""));
+            cbbKeyClass.Items.Add(Pub.GetResText(formCode, "KVALDPLU", ""));
             
 
-            cbbKeyClass.SelectedIndex = Keyboradbt.Code < 65 ? 0 : Keyboradbt.Code <= 79 ? 1 : Keyboradbt.Code <= 95 ? 2:3;
+            cbbKeyClass.SelectedIndex = Keyboradbt.Code < 65 ? 0 : Keyboradbt.Code <= 79 ? 1 : Keyboradbt.Code <= 95 ? 2 : Keyboradbt.Code < 161 ? 3 : 4;
             cbbKeyButton.SelectedText = Keyboradbt.ToString();
             button.Text = Keyboradbt.ToString();
         }

@@ -3,9 +3,11 @@
 // on it, turning the Access-only syntax into SQLite's (AccessSql) and supplying the Access
 // functions the SQL calls (AccessFunctions).
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.IO;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace Jet
@@ -62,8 +64,9 @@ namespace Jet
     }
 
     /// <summary>
-    /// Holds the Access SQL as given and runs its SQLite form. Access takes "True" and "False" for
-    /// a Yes/No value, so such parameter values are bound as 1 and 0.
+    /// Holds the Access SQL as given and runs its SQLite form. Access keeps text as written in a
+    /// text column and takes it as a truth value in a Yes/No (BIT) column: a table created here
+    /// gets triggers that turn "True" or "False" stored in its BIT columns into 1 or 0.
     /// </summary>
     public sealed class JetCommand : DbCommand
     {
@@ -96,16 +99,40 @@ namespace Jet
         private SqliteCommand Translated()
         {
             inner.CommandText = AccessSql.ToSqlite(CommandText);
-            foreach (SqliteParameter p in inner.Parameters)
-            {
-                string text = p.Value as string;
-                if (string.Equals(text, "True", StringComparison.OrdinalIgnoreCase)) p.Value = 1;
-                else if (string.Equals(text, "False", StringComparison.OrdinalIgnoreCase)) p.Value = 0;
-            }
             return inner;
         }
 
-        public override int ExecuteNonQuery() { return Translated().ExecuteNonQuery(); }
+        public override int ExecuteNonQuery()
+        {
+            int count = Translated().ExecuteNonQuery();
+            Match table = CreateTable.Match(CommandText);
+            if (table.Success) YesNoTriggers(table.Groups[1].Value);
+            return count;
+        }
+
+        private static readonly Regex CreateTable = new Regex(@"^\s*CREATE\s+TABLE\s+(\w+)", RegexOptions.IgnoreCase);
+
+        private void YesNoTriggers(string table)
+        {
+            List<string> columns = new List<string>();
+            using (SqliteCommand info = new SqliteCommand("PRAGMA table_info(" + table + ")", inner.Connection, inner.Transaction))
+            using (SqliteDataReader reader = info.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    if (string.Equals(reader["type"].ToString(), "BIT", StringComparison.OrdinalIgnoreCase)) columns.Add(reader["name"].ToString());
+                }
+            }
+            foreach (string column in columns)
+            {
+                foreach (string when in new[] { "INSERT", "UPDATE OF " + column })
+                {
+                    string sql = string.Format("CREATE TRIGGER {0}_{1}_{2} AFTER {3} ON {0} WHEN upper(NEW.{1}) IN ('TRUE', 'FALSE') BEGIN UPDATE {0} SET {1} = (upper(NEW.{1}) = 'TRUE') WHERE rowid = NEW.rowid; END",
+                        table, column, when.Length, when);
+                    using (SqliteCommand trigger = new SqliteCommand(sql, inner.Connection, inner.Transaction)) trigger.ExecuteNonQuery();
+                }
+            }
+        }
         public override object ExecuteScalar() { return Translated().ExecuteScalar(); }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return Translated().ExecuteReader(behavior); }
 

@@ -120,20 +120,25 @@ public class DialogTests : ScreenTest
             Button cash = Ui.Find<Button>(form, "button1206");
             Assert.Equal("Cash", cash.Text);
             cash.PerformClick();
-            Assert.Equal("Dept. 3", cash.Text);
+            Assert.Equal("Direct item 1", cash.Text);
+            cash.PerformClick();
             Ui.Find<Button>(form, "btnOk").PerformClick();
         }, edit =>
         {
-            Ui.Find<ComboBox>(edit, "cbbKeyClass").SelectedIndex = 3;
-            Ui.Find<ComboBox>(edit, "cbbKeyButton").SelectedIndex = 2;
+            Ui.Find<ComboBox>(edit, "cbbKeyClass").SelectedItem = "Direct items";
+            Ui.Find<ComboBox>(edit, "cbbKeyButton").SelectedIndex = 0;
             Ui.Find<Button>(edit, "btnOk").PerformClick();
-        }, Ui.Message("Saved."), Ui.Message("Saved."));
-        Assert.Equal(99, Value("SELECT KeyboardCode FROM SP_Keyboard WHERE ButtonName = 'button1206'"));
+        }, Ui.Message("Saved."), edit =>
+        {
+            Assert.Equal(4, Ui.Find<ComboBox>(edit, "cbbKeyClass").SelectedIndex);
+            edit.DialogResult = DialogResult.Cancel;
+        }, Ui.Message("Saved."));
+        Assert.Equal(161, Value("SELECT KeyboardCode FROM SP_Keyboard WHERE ButtonName = 'button1206'"));
 
         EditThenSend("SPKeyboardAdd", form =>
         {
             Ui.Find<Button>(form, "button10").PerformClick();
-            Assert.Equal("Dept. 3", Ui.Find<Button>(form, "button1206").Text);
+            Assert.Equal("Direct item 1", Ui.Find<Button>(form, "button1206").Text);
             Ui.Find<Button>(form, "button10").PerformClick();
             Assert.Equal("Cash", Ui.Find<Button>(form, "button1206").Text);
             form.DialogResult = DialogResult.Cancel;
@@ -153,13 +158,14 @@ public class DialogTests : ScreenTest
             Assert.Equal(10, lines.RowCount);
             lines["Text", 0].Value = "Thank you";
             lines["TextAlign", 0].Value = "Right";
+            lines["TextSize", 0].Value = null;
             lines["Ispic", 1].Value = true;
             Ui.Find<Button>(form, "btnOk").PerformClick();
             ((frmSPReceiptEdit)form).LoadLogo(picture);
             Ui.Find<CheckBox>(form, "chkAutoInvert").Checked = true;
             Ui.Find<Button>(form, "btnOk").PerformClick();
         }, Ui.Message("Please enter a correct Logo."), Ui.Message("Saved."));
-        Assert.Equal(new object[] { "Thank you", 2, false }, SystemInfo.db.GetDataTable("SELECT ReceiptText, TextAlign, Ispic FROM SP_Receipt WHERE ReceiptKind = 1 AND ReceiptID = 1").Rows[0].ItemArray);
+        Assert.Equal(new object[] { "Thank you", 2, 0, false }, SystemInfo.db.GetDataTable("SELECT ReceiptText, TextAlign, TextSize, Ispic FROM SP_Receipt WHERE ReceiptKind = 1 AND ReceiptID = 1").Rows[0].ItemArray);
         Assert.Equal(true, Value("SELECT AutoInvert FROM SP_Logo WHERE LogoNo = 2"));
         Assert.NotEqual("", Value("SELECT LogoPic FROM SP_Logo WHERE LogoNo = 2"));
         Assert.Contains("1\t0\tFalse\tThank you\t2\t0", Sent("SPEXTERNALRECEIPTEDIT.TXT"));

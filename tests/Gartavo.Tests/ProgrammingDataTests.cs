@@ -76,6 +76,11 @@ public class ProgrammingDataTests : ScreenTest
         DataGridView grid = Ui.Find<DataGridView>(items, "dataGrid");
         Assert.Equal(new object[] { "11", "13" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["PLUID"].Value));
         Assert.Equal("Dairy", grid["PLUCategoryName", 0].Value);
+        string back = Path.Combine(Path.GetTempPath(), "items-back.xls");
+        Ui.Run(() => items.ExportFile(back), Ui.Message("Exported."));
+        SystemInfo.db.ExecSQL("DELETE FROM SP_PLU");
+        Ui.Run(() => items.ImportFile(back, "Sheet1"), Ui.Message("2 rows imported, 0 refused."));
+        Assert.Equal("Dairy", grid["PLUCategoryName", 0].Value);
 
         Ui.Run(() => Ui.Click(items, "ItemTAG3"), Ui.Fill("txtPLUName", "but", "cbbPLUPrice", ">", "txtPLUPrice", "2"));
         Assert.Equal("13", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["PLUID"].Value);

@@ -90,7 +90,7 @@ public class ReportTests : ScreenTest
         SystemInfo.db.ExecSQL(new Base().GetSQL(DBCode.SPDirectPLUCode, "4", "4901", "Tea", "2", "7.5", "3", "0", "0"));
         Form report = Fetched(main.OpenForm("ReportDPLU"));
         Assert.Equal(new[] { "51|Tea|1.00|7.50" }, Show(report, December, January));
-        Assert.Equal(new[] { "51|Tea|1.00|7.50" }, Show(report, December, January, "", "4901"));
+        Assert.Equal(new[] { "51|Tea|1.00|7.50" }, Show(report, December, January, "ea", "4901"));
         Assert.Empty(Show(report, December, January, "", "1001"));
     }
 

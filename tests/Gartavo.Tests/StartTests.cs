@@ -14,13 +14,13 @@ public class StartTests
         start.Tick += (s, e) =>
         {
             start.Stop();
-            frmMain main = Application.OpenForms.OfType<frmMain>().Single();
-            Form report = main.OpenForm("ReportSalesCount");
-            ComboBox cashier = Ui.Find<ComboBox>(report, "cbbCnam");
-            cashier.SelectedIndex = -1;
-            cashier.Text = "Nobody";
+            frmMain main = Application.OpenForms.OfType<frmMain>().Last();
             try
             {
+                Form report = main.OpenForm("ReportSalesCount");
+                ComboBox cashier = Ui.Find<ComboBox>(report, "cbbCnam");
+                cashier.SelectedIndex = -1;
+                cashier.Text = "Nobody";
                 Ui.Click(report, "ItemRefresh");
                 main.Close();
             }
@@ -33,7 +33,7 @@ public class StartTests
         start.Start();
         Ui.Run(() => typeof(frmMain).Assembly.EntryPoint.Invoke(null, null), form =>
         {
-            frmMain main = Application.OpenForms.OfType<frmMain>().Single();
+            frmMain main = Application.OpenForms.OfType<frmMain>().Last();
             main.BeginInvoke(new Action(() =>
             {
                 try
