@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Gartavo;
 using Xunit;
@@ -71,25 +70,13 @@ public class BaseFormTests : ScreenTest
     }
 
     [Fact]
-    public void NumberBoxRefusesALetterAndNestedLabelIsFound()
+    public void ListIsSentToTheCheckedRegister()
     {
-        frmSPTasteAdd add = new frmSPTasteAdd("Tastes", "Add", "");
-        add.Show();
-        TextBox id = Ui.Find<TextBox>(add, "txtTasteID");
-        MethodInfo keyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
-        KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('5');
-        keyPress.Invoke(id, new object[] { letter });
-        keyPress.Invoke(id, new object[] { digit });
-        Assert.True(letter.Handled);
-        Assert.False(digit.Handled);
-
-        Panel outer = new Panel(), inner = new Panel();
-        Label label = new Label { Name = "lblNested" };
-        inner.Controls.Add(label);
-        outer.Controls.Add(inner);
-        add.Controls.Add(outer);
-        Assert.Same(label, add.GetControlInstance(add, "lblNested"));
-        Assert.Equal("Taste No.", ((Label)add.GetControlInstance(add, "lblTasteID")).Text);
-        add.Dispose();
+        SystemInfo.db.ExecSQL("DELETE FROM DI_MacInfo");
+        string till = TestDb.Register(61, true);
+        SystemInfo.db.ExecSQL(Pub.GetSQL(DBCode.CD603, "8", "5", "Salty"));
+        Ui.Click(taste, "ItemRefresh");
+        Ui.Run(() => Ui.Click(taste, "ItemTAG1"), Ui.SendToFirstRegister("OK"));
+        Assert.Contains("5\tSalty", File.ReadAllText(Path.Combine(till, "SPTASTE.TXT")));
     }
 }

@@ -19,6 +19,26 @@ public class RegisterTests : ScreenTest
     }
 
     [Fact]
+    public void RegisterIsAddedRefusingAWrongAddressAndEdited()
+    {
+        Form list = main.OpenForm("DIMacInfo");
+        Ui.Run(() => Ui.Click(list, "ItemAdd"), form =>
+        {
+            Ui.Fill("txtMacSN", "41", "txtMacTypeID", "1", "txtMacIP", "127.0.0", "txtMacPort", "5000", "txtMacDesc", "True")(form);
+            Ui.Fill("txtMacIP", "127.0.0.1")(form);
+        }, Ui.Message("Please enter a correct IP address."), Ui.Message("Saved."));
+        Assert.Equal(1, Ui.Find<DataGridView>(list, "dataGrid").RowCount);
+
+        Ui.Run(() => Ui.Click(list, "ItemEdit"), form =>
+        {
+            Assert.False(Ui.Find<TextBox>(form, "txtMacSN").Enabled);
+            Ui.Fill("txtMacPort", "5001")(form);
+        }, Ui.Message("Saved."));
+        DataRow till = SystemInfo.db.GetDataTable("SELECT * FROM DI_MacInfo WHERE MacSN = 41").Rows[0];
+        Assert.Equal(("127.0.0.1", "5001", "True"), (till["MacIP"].ToString(), till["MacPort"].ToString(), till["MacDesc"].ToString()));
+    }
+
+    [Fact]
     public void ClockAndClearingRunOnTheCheckedRegistersWithAResultEach()
     {
         string till = TestDb.Register(11, true);

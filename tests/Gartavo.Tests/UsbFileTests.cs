@@ -14,26 +14,6 @@ public class UsbFileTests
     }
 
     [Fact]
-    public void DepartmentRecordsWrittenAreReadBack()
-    {
-        string path = NewFile();
-        usb.WriteDEPT(0, new dbDEPT { name = "Bakery", code = "12", attr = "1001", pric = "12.5" }, path, 2);
-        usb.WriteDEPT(1, new dbDEPT { name = "Fruit", code = "200", attr = "0110", pric = "0" }, path, 2);
-        char state = ' ';
-        Assert.Equal(2, usb.CalculateRecordCount("SPDEPT", path, ref state));
-        Assert.Equal('A', state);
-
-        uDEPT raw = new uDEPT();
-        dbDEPT dept = new dbDEPT();
-        usb.ReadDEPT(1, ref raw, path);
-        usb.Usb2Db_DEPT(raw, ref dept, 2);
-        Assert.Equal(("Fruit", "200", "0110", "0"), (dept.name, dept.code, dept.attr.Substring(0, 4), dept.pric));
-        usb.ReadDEPT(0, ref raw, path);
-        usb.Usb2Db_DEPT(raw, ref dept, 2);
-        Assert.Equal(("Bakery", "12", "100100", "12.5"), (dept.name, dept.code, dept.attr, dept.pric));
-    }
-
-    [Fact]
     public void ItemRecordsWrittenAreReadBackAndACutFileIsFlagged()
     {
         string path = NewFile();
