@@ -128,11 +128,12 @@ namespace Jet
                 foreach (string when in new[] { "INSERT", "UPDATE OF " + column })
                 {
                     string sql = string.Format("CREATE TRIGGER {0}_{1}_{2} AFTER {3} ON {0} WHEN upper(NEW.{1}) IN ('TRUE', 'FALSE') BEGIN UPDATE {0} SET {1} = (upper(NEW.{1}) = 'TRUE') WHERE rowid = NEW.rowid; END",
-                        table, column, when.Length, when);
+                        table, column, when.Split(' ')[0], when);
                     using (SqliteCommand trigger = new SqliteCommand(sql, inner.Connection, inner.Transaction)) trigger.ExecuteNonQuery();
                 }
             }
         }
+
         public override object ExecuteScalar() { return Translated().ExecuteScalar(); }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return Translated().ExecuteReader(behavior); }
 
