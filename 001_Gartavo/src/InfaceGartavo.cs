@@ -79,8 +79,8 @@ public class InfaceGartavo
 	}
 
 	/// <summary>
-	/// This name is used both as the file name to write and as the module name passed to
-	/// GetModuleHandle, so the two must stay the same.
+	/// This name is used both as the file name to write and, in a 32-bit process, as the module
+	/// name passed to GetModuleHandle, so the two must stay the same.
 	/// </summary>
 	private static string GetRuntimeName()
 	{
@@ -267,7 +267,7 @@ public class InfaceGartavo
 		// module's base.
 		if (resulut == 0)
 		{
-			IntPtr moduleHandle = GetModuleHandle(runtimeName);
+			IntPtr moduleHandle = GetModuleHandle((machineClass == MachineClass.X86) ? runtimeName : "Taurum64.dll");
 			if (machineClass == MachineClass.X86)
 			{
 				started = MainDLL(moduleHandle, moduleBase);
