@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Gartavo
@@ -125,8 +126,8 @@ namespace Gartavo
             int cls = ((RepItem)cbbClass.SelectedItem).Value;
             string snam = cbbSnam.SelectedItem.ToString();
             string cnam = cbbCnam.SelectedItem.ToString();
-            // DateTime.ToString uses the current culture's format, and the same strings go both
-            // into the query and into the report date label.
+            // DateTime.ToString uses the current culture's format for the report date label; the
+            // query takes the year-first form, which the database reads the same way in any culture.
             string dtpS = dtpStart.Value.ToString();
             string dtpE = dtpEnd.Value.ToString();
             string scode = txtSalCode.Text;
@@ -134,7 +135,7 @@ namespace Gartavo
             // The base query takes the start and end text; the optional filters are appended after
             // it, and the closing fragment "1" is added last, so every filter must be appended
             // before that line.
-            QuerySQL = Pub.GetSQL(DBCode.ReportSalesCount, "0", dtpS, dtpE);
+            QuerySQL = Pub.GetSQL(DBCode.ReportSalesCount, "0", dtpStart.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), dtpEnd.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
             // A class value of 0 adds no class condition.
             if (cls != 0)
             {
@@ -157,7 +158,7 @@ namespace Gartavo
                 QuerySQL += Pub.GetSQL(DBCode.ReportSalesCount, "5", scode);
             }
             
-            // This uses the same date strings as the query.
+            // The label shows the dates in the culture's format.
             SetReportDate(dispView, dtpS + "～" + dtpE);
 
             QuerySQL += Pub.GetSQL(DBCode.ReportSalesCount, "1");

@@ -9,8 +9,8 @@ namespace Jet
 {
     /// <summary>
     /// Turns Access SQL into SQLite SQL outside its string literals: "text" becomes 'text',
-    /// #date# (written in the current culture) becomes 'yyyy-MM-dd HH:mm:ss', the form dates are
-    /// stored in so that they order right, and the operator mod becomes %.
+    /// #date# (month first or year first, read so in any culture) becomes 'yyyy-MM-dd HH:mm:ss',
+    /// the form dates are stored in so that they order right, and the operator mod becomes %.
     /// </summary>
     public static class AccessSql
     {
@@ -42,7 +42,7 @@ namespace Jet
                 string body = sql.Substring(i + 1, Math.Max(0, end - i - 1));
                 if (c == '#')
                 {
-                    body = DateTime.Parse(body, CultureInfo.CurrentCulture).ToString(DateFormat, CultureInfo.InvariantCulture);
+                    body = DateTime.Parse(body, CultureInfo.InvariantCulture).ToString(DateFormat, CultureInfo.InvariantCulture);
                 }
                 else if (c == '"')
                 {

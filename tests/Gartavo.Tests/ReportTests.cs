@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Gartavo;
 using Xunit;
@@ -82,6 +84,16 @@ public class ReportTests : ScreenTest
         Assert.Equal(new[] { "51|Ann|1|20.00", "51|O'Brien|1|12.50" }, Show(report, December, January));
         Assert.Equal(new[] { "51|O'Brien|1|12.50" }, Show(report, December, January, "O'B"));
         Assert.Equal(new[] { "51|Ann|2|119.00" }, Show(report, new DateTime(2026, 11, 1), January, "Ann"));
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+        try
+        {
+            Assert.Equal(new[] { "51|Ann|1|20.00" }, Show(report, December, January, "Ann"));
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
     }
 
     [Fact]
