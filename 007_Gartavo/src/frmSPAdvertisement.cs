@@ -51,7 +51,7 @@ namespace Gartavo
         private void button1_Click(object sender, EventArgs e)
         {
             List<string> sql = new List<string>();
-            write2DB(ref sql);
+            if (!write2DB(ref sql)) return;
 
             // The table is read with the same query LoadData uses, after the save above, so the
             // download dialog gets the lines as just edited.

@@ -80,7 +80,7 @@ namespace Gartavo
                         }
                         else
                         {
-                            cbbDEPTTaxName.SelectedItem = 0;
+                            cbbDEPTTaxName.SelectedIndex = 0;
                         }
 
                         chkDEPTAdditional.Checked = Pub.ValueToBool(reader["DEPTAdditional"].ToString());
@@ -207,7 +207,7 @@ namespace Gartavo
 
             if (getCountTi > maxBytes)
             {
-                txtDEPTName.Text = Encoding.Default.GetString(tmpByte, 0, maxBytes);
+                txtDEPTName.Text = txtDEPTName.Text.Substring(0, Encoding.Default.GetDecoder().GetCharCount(tmpByte, 0, maxBytes, false));
                 txtDEPTName.SelectionStart = maxBytes;
             }
         }

@@ -64,6 +64,7 @@ namespace Gartavo
                 {
                     txtDirectPLUID.Enabled = false;
 
+                    _read.Close();
                     _read = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.SPDirectPLUCode, new string[] { "3", SysID }));
                     if (_read.Read())
                     {
@@ -80,7 +81,7 @@ namespace Gartavo
                         }
                         else
                         {
-                            cbbDirectPLUCategory.SelectedItem = -1;
+                            cbbDirectPLUCategory.SelectedIndex = -1;
                         }
                     }
                 }
@@ -122,6 +123,12 @@ namespace Gartavo
         {
             if (err)
                 return;
+            if (cbbDirectPLUCategory.SelectedItem == null)
+            {
+                cbbDirectPLUCategory.Focus();
+                ShowErrorEnterCorrect(lblDirectPLUCategory.Text);
+                return;
+            }
 
             string _iDPLUID = txtDirectPLUID.Text;
             string _iDPLUName = txtDirectPLUName.Text;

@@ -76,7 +76,7 @@ namespace Gartavo
         {
             List<string> sql = new List<string>();
             //保存数据
-            write2DB(ref sql);
+            if (!write2DB(ref sql)) return;
             DataTable dt = SystemInfo.db.GetDataTable(Pub.GetSQL(DBCode.SPFunctionName, "1"));
             frmPubDownloadAll frm = new frmPubDownloadAll(this.Text, Pub.GetResText(formCode, "ItemTAG1", ""), dt, formCode, 0);
             frm.ShowDialog();

@@ -194,7 +194,7 @@ namespace Gartavo
         private void button1_Click(object sender, EventArgs e)
         {
             List<string> sql = getSQLList();
-            write2DB(sql);
+            if (!write2DB(sql)) return;
 
             // Rereads the saved assignments from the database so the download uses stored values
             // rather than the in-memory list.

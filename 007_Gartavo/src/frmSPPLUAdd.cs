@@ -44,7 +44,7 @@ namespace Gartavo
             {
                 string str = this.txtPLUID.Text;
                 string str2 = this.txtPLUName.Text;
-                if (this.cbbPLUCategory.Items.Count == 0)
+                if (this.cbbPLUCategory.SelectedItem == null)
                 {
                     this.cbbPLUCategory.Focus();
                     base.ShowErrorEnterCorrect(this.lblPLUCategory.Text);
@@ -354,6 +354,7 @@ namespace Gartavo
                 if (this.SysID != "")
                 {
                     this.txtPLUID.Enabled = false;
+                    dataReader.Close();
                     dataReader = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.frmSPPLUAdd, new string[] { "3", this.SysID }));
                     if (dataReader.Read())
                     {
@@ -371,7 +372,7 @@ namespace Gartavo
                         }
                         else
                         {
-                            this.cbbPLUCategory.SelectedItem = -1;
+                            this.cbbPLUCategory.SelectedIndex = -1;
                         }
                     }
                 }
@@ -414,7 +415,7 @@ namespace Gartavo
             byte[] bytes = Encoding.Default.GetBytes(this.txtPLUName.Text);
             if (byteCount > maxlength)
             {
-                this.txtPLUName.Text = Encoding.Default.GetString(bytes, 0, maxlength);
+                this.txtPLUName.Text = this.txtPLUName.Text.Substring(0, Encoding.Default.GetDecoder().GetCharCount(bytes, 0, maxlength, false));
                 this.txtPLUName.SelectionStart = maxlength;
             }
         }

@@ -143,8 +143,8 @@ namespace Gartavo
         {
             List<string> sql = new List<string>();
             // Saves first so the table read next, and sent to the terminals, holds the values now
-            // on screen.
-            write2DB(ref sql);
+            // on screen; nothing is sent when the save is refused or fails.
+            if (!write2DB(ref sql)) return;
             DataTable SetlDT = SystemInfo.db.GetDataTable(Pub.GetSQL(DBCode.Setl, "0"));
             frmPubDownloadAll frm = new frmPubDownloadAll(this.Text, Pub.GetResText(this.formCode, "ItemTAG1", ""), SetlDT, this.formCode, 0);
             frm.ShowDialog();
@@ -330,6 +330,7 @@ namespace Gartavo
             // This must run before write2DB, because write2DB reads the names back from the text
             // boxes. Without it, the old names would be saved with zero rates.
             setSettlement();
+            err = false;
 
             List<string> sql = new List<string>();
             // Unlike OK, a successful reset leaves the dialog open.

@@ -62,10 +62,10 @@ namespace Gartavo
         protected override void ExecItemTAG3()
         {
             base.ExecItemTAG3();
-            search = true;
             frmSPVIPSearch frmSPVIPSearch = new frmSPVIPSearch(this.Text, CurrentTool, "");
             if (frmSPVIPSearch.ShowDialog() == DialogResult.OK)
             {
+                search = true;
                 this.QuerySQL = frmSPVIPSearch.Tag.ToString();
                 ExecItemRefresh();
             }
@@ -274,6 +274,7 @@ namespace Gartavo
                 else
                 {
                     int num = 1;
+                    dr.Close();
                     dr = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.CodeSPVIP, "7"));
                     
                     if (dr.Read() && dr["myMax"].ToString() != "")

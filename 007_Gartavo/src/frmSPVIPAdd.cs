@@ -257,7 +257,7 @@ namespace Gartavo
 			byte[] b=System.Text.Encoding.Default.GetBytes(this.txtVIPName.Text);
 			if(maxLength>MyMaxlength)
 			{
-				this.txtVIPName.Text=System.Text.Encoding.Default.GetString(b,0,MyMaxlength);
+				this.txtVIPName.Text=this.txtVIPName.Text.Substring(0,System.Text.Encoding.Default.GetDecoder().GetCharCount(b,0,MyMaxlength,false));
 				this.txtVIPName.SelectionStart=MyMaxlength;
 			}
 		}

@@ -68,6 +68,14 @@ public class DialogTests : ScreenTest
     [Fact]
     public void SettlementRefusesABadRateAndKeepsAQuotedName()
     {
+        Ui.Run(() => main.OpenForm("SPSettlement"), form =>
+        {
+            TextBox rate = Ui.Find<TextBox>(form, "txtExchangeRate3");
+            rate.Text = "abc";
+            Ui.Leave(rate);
+            Ui.Find<Button>(form, "button1").PerformClick();
+            form.DialogResult = DialogResult.Cancel;
+        }, Ui.Message("Please enter a correct Exchange rate."));
         EditThenSend("SPSettlement", form =>
         {
             Assert.Equal("Card", Ui.Find<TextBox>(form, "txtSettlementName2").Text);
