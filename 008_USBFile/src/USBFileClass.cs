@@ -375,11 +375,9 @@ namespace USBFile
 				switch(i)
 				{
 					case 0:
-						// The name is copied from offset 0 without a length limit. An encoded name
-						// longer than 20 bytes runs into the code field, and past 52 bytes it
-						// throws.
+						// The name is copied from offset 0, at most the 20 bytes of its field.
 						tmp = Encoding.Default.GetBytes(dplu.name);
-						for(int m=0; m<tmp.Length; m++)
+						for(int m=0; m<tmp.Length && m<20; m++)
 						{
 							splu[m] = tmp[m];
 						}
@@ -482,7 +480,7 @@ namespace USBFile
 				{
 					case 0:
 						tmp = Encoding.Default.GetBytes(ddept.name);
-						for(int m=0; m<tmp.Length; m++)
+						for(int m=0; m<tmp.Length && m<20; m++)
 						{
 							splu[m] = tmp[m];
 						}
@@ -551,7 +549,7 @@ namespace USBFile
 				{
 					case 0:
 						tmp = Encoding.Default.GetBytes(dvip.name);
-						for(int m=0; m<tmp.Length; m++)
+						for(int m=0; m<tmp.Length && m<20; m++)
 						{
 							splu[m] = tmp[m];
 						}
@@ -646,7 +644,7 @@ namespace USBFile
 				dplu.pric = (Convert.ToDouble(BitConverter.ToUInt32(plu.pric, 0)) / Math.Pow(10, point)).ToString();
 				dplu.vpri = (Convert.ToDouble(BitConverter.ToUInt32(plu.vpri, 0)) / Math.Pow(10, point)).ToString();
 				dplu.inco = (Convert.ToDouble(BitConverter.ToUInt32(plu.inco, 0)) / Math.Pow(10, point)).ToString();
-				dplu.stor = (BitConverter.ToUInt32(plu.stor, 0) / Math.Pow(10, point)).ToString();
+				dplu.stor = (BitConverter.ToInt32(plu.stor, 0) / Math.Pow(10, point)).ToString();
 				dplu.warr = (BitConverter.ToUInt32(plu.warr, 0) / Math.Pow(10, point)).ToString();
 			}
 			catch (Exception)
@@ -754,11 +752,11 @@ namespace USBFile
 			try
 			{
 				int nameLen = 0;
-				while(vip.name[nameLen] != 0xff && vip.name[nameLen++] != 0x00);
+				while(nameLen < vip.name.Length && vip.name[nameLen] != 0xff && vip.name[nameLen] != 0x00) nameLen++;
 				if(nameLen > 0)
 				{
-					byte[] tmp = new byte[nameLen-1];
-					for(int m=0; m< nameLen-1; m++)
+					byte[] tmp = new byte[nameLen];
+					for(int m=0; m< nameLen; m++)
 					{
 						tmp[m] = vip.name[m];
 					}

@@ -23,10 +23,14 @@ public class UsbFileTests
         usb.ReadSPLU(0, ref raw, path);
         usb.Usb2Db_SPLU(raw, ref plu, 2);
         Assert.Equal(("Bread", "1234", "3", "2.5", "2.25", "40", "5"), (plu.name, plu.code, plu.attr, plu.pric, plu.vpri, plu.stor, plu.warr));
+        usb.WriteSPLU(1, new dbSPLU { name = "Wholemeal bread loaves", code = "1001", attr = "3", pric = "1", vpri = "1", inco = "1", stor = "-3", warr = "0" }, path, 2);
+        usb.ReadSPLU(1, ref raw, path);
+        usb.Usb2Db_SPLU(raw, ref plu, 2);
+        Assert.Equal(("Wholemeal bread loav", "1001", "-3"), (plu.name, plu.code, plu.stor));
 
         using (FileStream fs = File.Open(path, FileMode.Append)) fs.Write(new byte[10], 0, 10);
         char state = ' ';
-        Assert.Equal(1, usb.CalculateRecordCount("SPPLU", path, ref state));
+        Assert.Equal(2, usb.CalculateRecordCount("SPPLU", path, ref state));
         Assert.Equal('B', state);
     }
 
@@ -40,6 +44,10 @@ public class UsbFileTests
         usb.ReadVIP(0, ref raw, path);
         usb.Usb2Db_VIP(raw, ref vip, 2);
         Assert.Equal(("Ann", "77", "5551234", "100", "12", "30.5"), (vip.name, vip.code, vip.tele, vip.fave, vip.recd, vip.cash));
+        for (int i = 3; i < 20; i++) raw.name[i] = 0xFF;
+        bool failed = true;
+        usb.Usb2Db_VIP(raw, ref vip, 2, ref failed);
+        Assert.Equal(("Ann", false), (vip.name, failed));
         char state = ' ';
         Assert.Equal(1, usb.CalculateRecordCount("SPVIP", path, ref state));
     }
