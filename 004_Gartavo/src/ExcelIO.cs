@@ -39,7 +39,7 @@ namespace Gartavo
         {
             _ReturnStatus = 1;
             HSSFWorkbook hssfworkbook;
-            using (FileStream fs = new FileStream(fileName, System.IO.FileMode.Open))
+            using (FileStream fs = new FileStream(fileName, System.IO.FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 hssfworkbook = new HSSFWorkbook(fs);
             }
@@ -167,7 +167,7 @@ namespace Gartavo
             try
             {
                 HSSFWorkbook hssfworkbook;
-                using (FileStream fs = new FileStream(fileName, System.IO.FileMode.Open))
+                using (FileStream fs = new FileStream(fileName, System.IO.FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     hssfworkbook = new HSSFWorkbook(fs);
                 }
@@ -179,7 +179,7 @@ namespace Gartavo
                 int colends = sheet.GetRow(1).PhysicalNumberOfCells;
                 for (int i = 0; i < colends; i++)
                 {
-                    dt.Columns.Add(sheet.GetRow(1).GetCell(i).ToString());
+                    dt.Columns.Add(sheet.GetRow(1).GetCell(i) + "");
                 }
 
                 // Reading stops at the first missing row.
@@ -193,9 +193,8 @@ namespace Gartavo
                     for (int j = 0; j < colends; j++)
                     {
                         // Only column 0 is tested, so num can reach colends only when there is a
-                        // single column. A missing first cell throws here and fails the whole
-                        // import.
-                        if (j == 0 && row.GetCell(j).ToString().Trim() == "")
+                        // single column. A missing first cell counts as blank.
+                        if (j == 0 && (row.GetCell(j) + "").Trim() == "")
                             num++;
                         if (num == colends)
                         {

@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Gartavo;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using Xunit;
 
 public class BaseFormTests : ScreenTest
@@ -56,9 +58,15 @@ public class BaseFormTests : ScreenTest
     [Fact]
     public void ImportRefusesTheBadRowAndExportWritesTheGrid()
     {
-        string file = Sheet("tastes-in", new[] { "Taste No.", "TasteName" }, new[] { "8", "Bitter" }, new[] { "99", "Too far" });
+        string file = Sheet("tastes-in", new[] { "Taste No.", "TasteName", "", "Note" }, new[] { "8", "Bitter", "", "" }, new[] { "99", "Too far", "", "" }, new[] { "", "Nameless", "", "" });
+        HSSFWorkbook book;
+        using (FileStream fs = File.OpenRead(file)) book = new HSSFWorkbook(fs);
+        ISheet sheet = book.GetSheetAt(0);
+        sheet.GetRow(1).RemoveCell(sheet.GetRow(1).GetCell(2));
+        sheet.GetRow(4).RemoveCell(sheet.GetRow(4).GetCell(0));
+        using (FileStream fs = File.Create(file)) book.Write(fs);
 
-        Ui.Run(() => taste.ImportFile(file, "Sheet1"), Ui.Message("1 rows imported, 1 refused.\nRow 4: Taste No. is not correct: \"99\"."));
+        Ui.Run(() => taste.ImportFile(file, "Sheet1"), Ui.Message("1 rows imported, 2 refused.\nRow 4: Taste No. is not correct: \"99\".\nRow 5: Taste No. is not correct: \"\"."));
         Assert.Equal("Ｂｉｔｔｅｒ", TasteName("8"));
         Assert.Null(TasteName("99"));
 
