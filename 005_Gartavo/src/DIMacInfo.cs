@@ -120,12 +120,20 @@ namespace Gartavo
         protected override void ExecItemTAG2()
         {
             // Acts on the current binding row only, not on the checked rows.
-            new frmPubloadData(this.RowDataToConnInfo()).ShowDialog();
+            TConnInfo conn = this.RowDataToConnInfo();
+            if (conn != null)
+            {
+                new frmPubloadData(conn).ShowDialog();
+            }
         }
 
         protected override void ExecItemTAG3()
         {
-            new frmPubloadRep(this.RowDataToConnInfo()).ShowDialog();
+            TConnInfo conn = this.RowDataToConnInfo();
+            if (conn != null)
+            {
+                new frmPubloadRep(conn).ShowDialog();
+            }
         }
 
         protected override void ExecItemTAG4()

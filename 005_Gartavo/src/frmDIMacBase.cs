@@ -260,11 +260,16 @@ namespace Gartavo
 
         /// <summary>
         /// Reads the current binding row by column position, so the query's column order must match
-        /// the grid layout.
+        /// the grid layout. With no current row it asks for a register and returns null.
         /// </summary>
         protected TConnInfo RowDataToConnInfo()
         {
             DataRowView row = (DataRowView) this.bindingSource.Current;
+            if (row == null)
+            {
+                base.Pub.MessageBoxShow(base.Pub.GetResText(this.formCode, "ErrorSelectMacOprt", ""));
+                return null;
+            }
             int elementNo = Convert.ToInt32(row.Row[1].ToString());
             byte optID = Convert.ToByte(row.Row[2].ToString());
             string connType = row.Row[4].ToString();

@@ -406,11 +406,10 @@ namespace Gartavo
         #endregion
         private void button1_Click(object sender, EventArgs e)
         {
-            // Saves first, so the registers receive the edited values. The save result is not
-            // checked: if it failed, the table read next still holds the previously stored values,
-            // and those are what get sent.
+            // Saves first, so the registers receive the edited values; nothing is sent when the
+            // save fails.
             List<string> sql = new List<string>();
-            write2DB(ref sql);
+            if (!write2DB(ref sql)) return;
             // Re-reads from the database rather than from MacParam, so what is sent is what is
             // stored.
             DataTable dt = SystemInfo.db.GetDataTable(Pub.GetSQL(DBCode.MacParam, "0"));
@@ -425,12 +424,12 @@ namespace Gartavo
         /// </summary>
         private bool write2DB(ref List<string> sql)
         {
-            // Must come before building the statements, or the old values would be written.
-            getDatafromForm();
             DataTableReader reader = null;
             bool blTrue = true;
             try
             {
+                // Must come before building the statements, or the old values would be written.
+                getDatafromForm();
                 if (!SystemInfo.db.IsOpen)
                 {
                     SystemInfo.db.Open(SystemInfo.ConnStr);

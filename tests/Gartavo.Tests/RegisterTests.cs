@@ -67,6 +67,9 @@ public class RegisterTests : ScreenTest
     [Fact]
     public void SalesDataFetchedFromARegisterLandsInTheSalesTables()
     {
+        Form empty = main.OpenForm("DIMacInfo");
+        Ui.Run(() => Ui.Click(empty, "ItemTAG2"), Ui.Message("Check the registers to work on."));
+        empty.Close();
         string till = TestDb.Register(21, true);
         File.WriteAllText(Path.Combine(till, "SALES.TXT"),
             "[RPT_Sales]\r\nRPTNo\tSalTime\tSalAttr\tSalCnam\tSalSnam\tSalTota\r\n7\t2026-12-01 09:30:00\t0\tAnn\tFront\t12.5\r\n"
