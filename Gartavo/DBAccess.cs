@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -23,6 +24,12 @@ namespace Gartavo
         public static string Param(string value)
         {
             return "\u0001" + value + "\u0002";
+        }
+
+        /// <summary>A date as the program's SQL writes it: year first, read the same in any culture.</summary>
+        public static string DateText(DateTime value)
+        {
+            return value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
         /// <summary>The statement as a reader sees it, each value written out as a literal.</summary>

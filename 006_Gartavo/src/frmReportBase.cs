@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using System.Globalization;
 
 namespace Gartavo
 {
@@ -186,8 +185,8 @@ namespace Gartavo
         {
             // The dates go into #...# literals in the year-first form, which the database reads
             // the same way whatever the culture.
-            String dttime1 = dtpStart.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-            String dttime2 = dtpEnd.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            String dttime1 = DBAccess.DateText(dtpStart.Value);
+            String dttime2 = DBAccess.DateText(dtpEnd.Value);
             String sname = SqlEscape(txtSearch.Text);
             String sid = SqlEscape(txtSearchID.Text);
             // This shared template serves the set meal and direct item reports, which format it
@@ -330,7 +329,7 @@ namespace Gartavo
                     // Hourly figures cover only the start date's calendar day, whatever the end
                     // picker says. The inner query sums per receipt and hour, so the outer count
                     // is receipts per hour. The search text is compared with the hour number.
-                    QuerySQL = "select MacSN,HourOfft,count(HourOfft) as quty1,sum(cash2) as cash1 from (SELECT a.MacSN as MacSN,hour(SalTime) as HourOfft,sum(cash) as cash2 FROM RPT_Sales AS a, RPT_SalesBase AS b WHERE a.SalAttr<>4 And b.MacSN=a.MacSN And b.RPTNo=a.RPTNo And b.SalClas<294 and b.SalClas<>275 and b.SalClas<>276 And SalTime>=#" + dtpStart.Value.Date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "# And SalTime<#" + dtpStart.Value.AddDays(1).Date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "# {0} group by a.MacSN,b.RPTNo,hour(SalTime)) group by MacSN,HourOfft";
+                    QuerySQL = "select MacSN,HourOfft,count(HourOfft) as quty1,sum(cash2) as cash1 from (SELECT a.MacSN as MacSN,hour(SalTime) as HourOfft,sum(cash) as cash2 FROM RPT_Sales AS a, RPT_SalesBase AS b WHERE a.SalAttr<>4 And b.MacSN=a.MacSN And b.RPTNo=a.RPTNo And b.SalClas<294 and b.SalClas<>275 and b.SalClas<>276 And SalTime>=#" + DBAccess.DateText(dtpStart.Value.Date) + "# And SalTime<#" + DBAccess.DateText(dtpStart.Value.AddDays(1).Date) + "# {0} group by a.MacSN,b.RPTNo,hour(SalTime)) group by MacSN,HourOfft";
                     if (sname != "")
                     {
                         sname = "and hour(SalTime)=CDbl(" + DBAccess.Param(txtSearch.Text) + ")";

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 
 namespace Gartavo
@@ -135,7 +134,7 @@ namespace Gartavo
             // The base query takes the start and end text; the optional filters are appended after
             // it, and the closing fragment "1" is added last, so every filter must be appended
             // before that line.
-            QuerySQL = Pub.GetSQL(DBCode.ReportSalesCount, "0", dtpStart.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), dtpEnd.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+            QuerySQL = Pub.GetSQL(DBCode.ReportSalesCount, "0", DBAccess.DateText(dtpStart.Value), DBAccess.DateText(dtpEnd.Value));
             // A class value of 0 adds no class condition.
             if (cls != 0)
             {
