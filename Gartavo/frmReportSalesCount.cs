@@ -135,8 +135,8 @@ namespace Gartavo
             // it, and the closing fragment "1" is added last, so every filter must be appended
             // before that line.
             QuerySQL = Pub.GetSQL(DBCode.ReportSalesCount, "0", DBAccess.DateText(dtpStart.Value), DBAccess.DateText(dtpEnd.Value));
-            // A class value of 0 adds no class condition.
-            if (cls != 0)
+            // The All class adds no class condition.
+            if (cls != RepItem.All)
             {
                 QuerySQL += Pub.GetSQL(DBCode.ReportSalesCount, "2", cls.ToString());
             }
