@@ -158,19 +158,19 @@ namespace Gartavo
             }
         }
         /// <summary>
-        /// true shows the period drop-down and hides the date range, name search and note; false
-        /// does the reverse. The code search box is not toggled here.
+        /// byPeriod true shows the period drop-down and hides the date range, name search and note;
+        /// false does the reverse. The code search box is not toggled here.
         /// </summary>
-        protected void RepChangeMode(bool flag)
+        protected void RepChangeMode(bool byPeriod)
         {
-            cbbTime.Visible = flag;
-            label1.Visible = !flag;
-            label2.Visible = !flag;
-            dtpStart.Visible = !flag;
-            dtpEnd.Visible = !flag;
-            lblSearch.Visible = !flag;
-            txtSearch.Visible = !flag;
-            lblnote.Visible = !flag;
+            cbbTime.Visible = byPeriod;
+            label1.Visible = !byPeriod;
+            label2.Visible = !byPeriod;
+            dtpStart.Visible = !byPeriod;
+            dtpEnd.Visible = !byPeriod;
+            lblSearch.Visible = !byPeriod;
+            txtSearch.Visible = !byPeriod;
+            lblnote.Visible = !byPeriod;
         }
         private static string SqlEscape(string value)
         {
