@@ -59,8 +59,8 @@ namespace Gartavo
             font.FontHeightInPoints = 12;
             style.SetFont(font);
             style.FillPattern = FillPattern.AltBars;
-            style.FillForegroundColor = 42;
-            style.FillBackgroundColor = 42;
+            style.FillForegroundColor = HSSFColor.LightGreen.Index;
+            style.FillBackgroundColor = HSSFColor.LightGreen.Index;
             return style;
         }
         /// <summary>
@@ -114,8 +114,8 @@ namespace Gartavo
             titlefont.FontHeight = 16 * 20;
             titlestyle.SetFont(titlefont);
             titlestyle.FillPattern = FillPattern.AltBars;
-            titlestyle.FillForegroundColor = 22;
-            titlestyle.FillBackgroundColor = 22;
+            titlestyle.FillForegroundColor = HSSFColor.Grey25Percent.Index;
+            titlestyle.FillBackgroundColor = HSSFColor.Grey25Percent.Index;
 
             cell.CellStyle = titlestyle;
             //合并指定单元格为一个单元格  
