@@ -189,14 +189,14 @@ namespace Gartavo
                     IRow row = sheet.GetRow(i);
                     if (row == null)
                         break;
-                    int num = 0;
+                    int blankCells = 0;
                     for (int j = 0; j < colends; j++)
                     {
-                        // Only column 0 is tested, so num can reach colends only when there is a
-                        // single column. A missing first cell counts as blank.
+                        // Only column 0 is tested, so blankCells can reach colends only when there
+                        // is a single column. A missing first cell counts as blank.
                         if (j == 0 && (row.GetCell(j) + "").Trim() == "")
-                            num++;
-                        if (num == colends)
+                            blankCells++;
+                        if (blankCells == colends)
                         {
                             break;
                         }
@@ -208,7 +208,7 @@ namespace Gartavo
                             dr[j] = "";
                     }
                     // A blank single-column row ends the import and is not added.
-                    if (num == colends)
+                    if (blankCells == colends)
                         break;
                     dt.Rows.Add(dr);
                 }

@@ -39,32 +39,32 @@ namespace Gartavo
         /// </summary>
         public override string ToString()
         {
-            string temp = "";
+            string text = "";
             // Each code range maps to one resource prefix followed by codeName from index 7 on, so
             // codeName in these ranges must be at least 7 characters long or Substring throws.
             // Codes 80, 96, 157 to 160 and anything above 220 use the whole codeName as the
             // resource key.
             if (code <= 79 && code >= 65)
             {
-                temp = SystemInfo.res.GetResText("SPKeyboardAdd", "KVALTAST", "") + codeName.Substring(7);
+                text = SystemInfo.res.GetResText("SPKeyboardAdd", "KVALTAST", "") + codeName.Substring(7);
             }
             else if (code <= 95 && code >= 81)
             {
-                temp = SystemInfo.res.GetResText("SPKeyboardAdd", "KVALSUIT", "") + codeName.Substring(7);
+                text = SystemInfo.res.GetResText("SPKeyboardAdd", "KVALSUIT", "") + codeName.Substring(7);
             }
             else if (code <= 156 && code >= 97)
             {
-                temp = SystemInfo.res.GetResText("SPKeyboardAdd", "KVALDEPT", "") + codeName.Substring(7);
+                text = SystemInfo.res.GetResText("SPKeyboardAdd", "KVALDEPT", "") + codeName.Substring(7);
             }
             else if (code <= 220 && code >= 161)
             {
-                temp = SystemInfo.res.GetResText("SPKeyboardAdd", "KVALDPLU", "") + codeName.Substring(7);
+                text = SystemInfo.res.GetResText("SPKeyboardAdd", "KVALDPLU", "") + codeName.Substring(7);
             }
             else
             {
-                temp = SystemInfo.res.GetResText("SPKeyboardAdd", codeName, "");
+                text = SystemInfo.res.GetResText("SPKeyboardAdd", codeName, "");
             }
-            return temp;
+            return text;
         }
     }
 }
