@@ -925,9 +925,7 @@ namespace USBFile
 					k = abt[2 * i + 1] - 'A' + 0x0a;
 				} 
 
-				int a = (j << 4) + k;
-				byte b = (byte)a;
-				bbt[i] = b;
+				bbt[i] = (byte)((j << 4) + k);
 			}
 
 			return bbt;
@@ -939,8 +937,6 @@ namespace USBFile
 		/// <returns></returns>
 		public static byte str2BcdByte(string asc) 
 		{
-			int len = asc.Length;
-			int mod = len % 2;
             byte byt = 0;
 			// Only "00", "01", "10" and "11" are recognised; anything else, including a longer
 			// string, gives 0.
