@@ -361,7 +361,7 @@ namespace USBFile
 		/// </summary>
 		public virtual bool WriteSPLU(int index, dbSPLU dplu, string USBFilePath, int point)
 		{
-			bool flag = true;
+			bool written = true;
 			byte[] tmp = null;
 			byte[] splu = new byte[52];
 			for(int p = 0; p < 52; p++)
@@ -452,9 +452,9 @@ namespace USBFile
 			}
 			catch (Exception)
 			{
-				return flag = false;
+				return written = false;
 			}
-			return	flag;
+			return	written;
 		}
 		#endregion
 
@@ -465,12 +465,12 @@ namespace USBFile
 		/// </summary>
 		public virtual bool WriteDEPT(int index, dbDEPT ddept, string USBFilePath, int point)
 		{
-			bool flag = true;
+			bool written = true;
 			byte[] tmp = null;
-			byte[] splu = new byte[36];
+			byte[] dept = new byte[36];
 			for(int p = 0; p < 36; p++)
 			{
-				splu[p] = 0;
+				dept[p] = 0;
 			}
 
 			for(int i=0; i<4; i++)
@@ -482,14 +482,14 @@ namespace USBFile
 						tmp = Encoding.Default.GetBytes(ddept.name);
 						for(int m=0; m<tmp.Length && m<20; m++)
 						{
-							splu[m] = tmp[m];
+							dept[m] = tmp[m];
 						}
 						break;
 					case 1:
 						tmp = str2Bcd(ddept.code);
 						for(int m=tmp.Length-1, n=0; m>=0; m--, n++)
 						{
-							splu[26-n] = tmp[m];
+							dept[26-n] = tmp[m];
 						}
 						break;
 					case 2:
@@ -497,16 +497,16 @@ namespace USBFile
 						// offset 29 and characters 0-1 to offset 30, which reverses the order
 						// Usb2Db_DEPT produces. A shorter string makes Substring throw.
 						byte tmpAttr = str2BcdByte(ddept.attr.Substring(2,2));
-						splu[29] = tmpAttr;
+						dept[29] = tmpAttr;
 						tmpAttr = str2BcdByte(ddept.attr.Substring(0,2));
-						splu[30] = tmpAttr;
+						dept[30] = tmpAttr;
 						break;
 					case 3:
 						uint pric = Convert.ToUInt32(Math.Pow(10, point) * Convert.ToDouble(ddept.pric));
-						splu[32] = (byte)(pric);
-						splu[33] = (byte)(pric >> 8);
-						splu[34] = (byte)(pric >> 16);
-						splu[35] = (byte)(pric >> 24);
+						dept[32] = (byte)(pric);
+						dept[33] = (byte)(pric >> 8);
+						dept[34] = (byte)(pric >> 16);
+						dept[35] = (byte)(pric >> 24);
 						break;
 				}
 			}
@@ -514,14 +514,14 @@ namespace USBFile
 			{
 				using (BinaryWriter writer = new BinaryWriter(File.Open(USBFilePath, FileMode.Append)))
 				{
-					writer.Write(splu);
+					writer.Write(dept);
 				}
 			}
 			catch (Exception)
 			{
-				return flag = false;
+				return written = false;
 			}
-			return	flag;
+			return	written;
 		}
 		#endregion
 
@@ -534,12 +534,12 @@ namespace USBFile
 		/// </summary>
 		public virtual bool WriteVIP(int index, dbVIP dvip, string USBFilePath, int point)
 		{
-			bool flag = true;
+			bool written = true;
 			byte[] tmp = null;
-			byte[] splu = new byte[52];
+			byte[] vip = new byte[52];
 			for(int p = 0; p < 52; p++)
 			{
-				splu[p] = 0;
+				vip[p] = 0;
 			}
 
 			for(int i=0; i<7; i++)
@@ -551,14 +551,14 @@ namespace USBFile
 						tmp = Encoding.Default.GetBytes(dvip.name);
 						for(int m=0; m<tmp.Length && m<20; m++)
 						{
-							splu[m] = tmp[m];
+							vip[m] = tmp[m];
 						}
 						break;
 					case 1:
 						tmp = str2Bcd(dvip.code);
 						for(int m=tmp.Length-1, n=0; m>=0; m--, n++)
 						{
-							splu[26-n] = tmp[m];
+							vip[26-n] = tmp[m];
 						}
 						break;
 					case 2:
@@ -568,7 +568,7 @@ namespace USBFile
 						{
 							for(int m=tmp.Length-1, n=0; m>=0; m--, n++)
 							{
-								splu[34-n] = tmp[m];
+								vip[34-n] = tmp[m];
 							}
 						}
 						break;
@@ -576,26 +576,26 @@ namespace USBFile
 						break;
 					case 4:
 						uint fave = Convert.ToUInt32(Math.Pow(10, point) * Convert.ToDouble(dvip.fave));
-						splu[40] = (byte)(fave);
-						splu[41] = (byte)(fave >> 8);
-						splu[42] = (byte)(fave >> 16);
-						splu[43] = (byte)(fave >> 24);
+						vip[40] = (byte)(fave);
+						vip[41] = (byte)(fave >> 8);
+						vip[42] = (byte)(fave >> 16);
+						vip[43] = (byte)(fave >> 24);
 						break;
 					case 5:
 						// The record count is not scaled by point and is truncated towards the
 						// nearest integer as a signed value.
 						int recd = Convert.ToInt32(Convert.ToDouble(dvip.recd));
-						splu[44] = (byte)(recd);
-						splu[45] = (byte)(recd >> 8);
-						splu[46] = (byte)(recd >> 16);
-						splu[47] = (byte)(recd >> 24);
+						vip[44] = (byte)(recd);
+						vip[45] = (byte)(recd >> 8);
+						vip[46] = (byte)(recd >> 16);
+						vip[47] = (byte)(recd >> 24);
 						break;
 					case 6:
 						uint cash = Convert.ToUInt32(Math.Pow(10, point) * Convert.ToDouble(dvip.cash));
-						splu[48] = (byte)(cash);
-						splu[49] = (byte)(cash >> 8);
-						splu[50] = (byte)(cash >> 16);
-						splu[51] = (byte)(cash >> 24);
+						vip[48] = (byte)(cash);
+						vip[49] = (byte)(cash >> 8);
+						vip[50] = (byte)(cash >> 16);
+						vip[51] = (byte)(cash >> 24);
 						break;
 				}
 			}
@@ -603,14 +603,14 @@ namespace USBFile
 			{
 				using (BinaryWriter writer = new BinaryWriter(File.Open(USBFilePath, FileMode.Append)))
 				{
-					writer.Write(splu);
+					writer.Write(vip);
 				}
 			}
 			catch (Exception)
 			{
-				return flag = false;
+				return written = false;
 			}
-			return	flag;
+			return	written;
 		}
 		#endregion
 
@@ -741,13 +741,13 @@ namespace USBFile
 		}
 
 		/// <summary>
-		/// A variant that reports failure through flag instead of throwing. Name scanning also
+		/// A variant that reports failure through failed instead of throwing. Name scanning also
 		/// stops at 0xFF, so a blank 0xFF-filled name yields "". The three amounts are read as
 		/// signed Int32, unlike the other overload, so values from 0x80000000 up come out negative.
 		/// </summary>
-		public virtual void Usb2Db_VIP(uVIP vip, ref dbVIP dvip, int point, ref bool flag)
+		public virtual void Usb2Db_VIP(uVIP vip, ref dbVIP dvip, int point, ref bool failed)
 		{
-			flag = false;
+			failed = false;
 			InitdbVIP(dvip);
 			try
 			{
@@ -792,7 +792,7 @@ namespace USBFile
 			}
 			catch (Exception)
 			{
-				flag = true;
+				failed = true;
 			}
 			
 		}
