@@ -582,8 +582,8 @@ namespace USBFile
 						vip[43] = (byte)(fave >> 24);
 						break;
 					case 5:
-						// The record count is not scaled by point and is truncated towards the
-						// nearest integer as a signed value.
+						// The points are not scaled by point and are rounded to the nearest
+						// integer as a signed value.
 						int recd = Convert.ToInt32(Convert.ToDouble(dvip.recd));
 						vip[44] = (byte)(recd);
 						vip[45] = (byte)(recd >> 8);
