@@ -1,7 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Gartavo

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using System.Windows.Forms.Layout;
 namespace Gartavo
 {
     #region 　界面类的定义
