@@ -111,11 +111,11 @@ namespace Gartavo
             {
                 err = true;
                 tb.Focus();
-                base.ShowErrorEnterCorrect(((Label)base.GetControlInstance(this, "lbl" + tb.Name.Substring(3))).Text);
+                base.ShowErrorEnterCorrect(base.GetControlInstance(this, "lbl" + tb.Name.Substring(3)).Text);
             }
             else
             {
-                tb.Text = Convert.ToDouble(n).ToString(RepInfo.DecimalFt);
+                tb.Text = n.ToString(RepInfo.DecimalFt);
             }
         }
 

@@ -110,11 +110,11 @@ namespace Gartavo
             {
                 err = true;
                 t.Focus();
-                ShowErrorEnterCorrect(((Label)GetControlInstance(this, "lbl" + t.Name.Substring(3))).Text);
+                ShowErrorEnterCorrect(GetControlInstance(this, "lbl" + t.Name.Substring(3)).Text);
                 return;
             }
 
-            t.Text = Convert.ToDouble(d).ToString(RepInfo.DecimalFt);
+            t.Text = d.ToString(RepInfo.DecimalFt);
         }
         #endregion
 

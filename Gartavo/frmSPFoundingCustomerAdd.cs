@@ -149,7 +149,7 @@ namespace Gartavo
 			    (Value < 0))
 			{
 				textBox.Focus();
-				this.ShowErrorEnterCorrect(((Label)this.GetControlInstance(this, "lbl" + textBox.Name.Substring(3))).Text);
+				this.ShowErrorEnterCorrect(this.GetControlInstance(this, "lbl" + textBox.Name.Substring(3)).Text);
 				return;
 			}
 			textBox.Text = Convert.ToDouble(Value).ToString();
