@@ -86,8 +86,7 @@ namespace Gartavo
         /// </summary>
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string sql1 = Pub.GetSQL(DBCode.SPCashier, new string[] { "1", dataGrid[1, rowIndex].Value.ToString() });
-            sql.Add(sql1);
+            sql.Add(Pub.GetSQL(DBCode.SPCashier, new string[] { "1", dataGrid[1, rowIndex].Value.ToString() }));
         }
 
         /// <summary>
@@ -178,8 +177,7 @@ namespace Gartavo
 
         private string GetCashierID()
         {
-            DataRowView row = (DataRowView)bindingSource.Current;
-            return row.Row["CashierID"].ToString();
+            return ((DataRowView)bindingSource.Current).Row["CashierID"].ToString();
         }
 
         /// <summary>

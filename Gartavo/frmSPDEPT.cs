@@ -87,8 +87,7 @@ namespace Gartavo
 
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string deptsql = Pub.GetSQL(DBCode.SPDEPT, new string[] { "1", dataGrid[1, rowIndex].Value.ToString() });
-            sql.Add(deptsql);
+            sql.Add(Pub.GetSQL(DBCode.SPDEPT, new string[] { "1", dataGrid[1, rowIndex].Value.ToString() }));
         }
 
         protected override string GetDelMsg(int rowIndex)
@@ -101,9 +100,7 @@ namespace Gartavo
 
         private string GetDEPTID()
         {
-            DataRowView item = (DataRowView)this.bindingSource.Current;
-            DataRow row = item.Row;
-            return row["DEPTID"].ToString();
+            return ((DataRowView)this.bindingSource.Current).Row["DEPTID"].ToString();
         }
 
         protected override bool CheckDelete(int rowIndex)
@@ -146,7 +143,6 @@ namespace Gartavo
 
         protected override void ExecItemTAG4()
         {
-            string formCode = "SPDEPT";
             string usbFileName = "";
             string sql = "SELECT ParamCode FROM DI_MacParam where ParamID = 24";
             int mode;
@@ -179,7 +175,6 @@ namespace Gartavo
 
         protected override void ExecItemTAG6()
         {
-            string formCode = "SPDEPT";
             string usbFileName = "";
             string sql = "SELECT ParamCode FROM DI_MacParam where ParamID = 24";
             int mode;
@@ -214,18 +209,17 @@ namespace Gartavo
                         return;
                     }
                 }
-                DataGridView dgv = dataGrid;
                 DataTable dt = new DataTable();
-                for (int i = 0; i < dgv.Columns.Count; i++)
+                for (int i = 0; i < dataGrid.Columns.Count; i++)
                 {
-                    dt.Columns.Add(dgv.Columns[i].HeaderText);
+                    dt.Columns.Add(dataGrid.Columns[i].HeaderText);
                 }
-                for (int j = 0; j < dgv.Rows.Count; j++)
+                for (int j = 0; j < dataGrid.Rows.Count; j++)
                 {
                     DataRow dr = dt.NewRow();
-                    for (int k = 0; k < dgv.Columns.Count; k++)
+                    for (int k = 0; k < dataGrid.Columns.Count; k++)
                     {
-                        dr[k] = dgv.Rows[j].Cells[k].Value;
+                        dr[k] = dataGrid.Rows[j].Cells[k].Value;
                     }
                     dt.Rows.Add(dr);
                 }

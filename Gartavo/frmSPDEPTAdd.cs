@@ -125,8 +125,7 @@ namespace Gartavo
 
             string deptID = txtDEPTID.Text;
             string deptname=txtDEPTName.Text;
-            string depttaxid = "0";
-            depttaxid = ((ComboxItem)cbbDEPTTaxName.SelectedItem).Value;
+            string depttaxid = ((ComboxItem)cbbDEPTTaxName.SelectedItem).Value;
             string deptprice = txtDEPTprice.Text;
             
             string deptappendprint = chkDEPTAppendPrint.Checked.ToString();

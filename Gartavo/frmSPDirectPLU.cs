@@ -83,8 +83,7 @@ namespace Gartavo
         #region 删除
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string tmpSql = Pub.GetSQL(DBCode.SPDirectPLUCode, new string[] { "1", dataGrid[(int)SPDirectPLUCol.DPLUID, rowIndex].Value.ToString() });
-            sql.Add(tmpSql);
+            sql.Add(Pub.GetSQL(DBCode.SPDirectPLUCode, new string[] { "1", dataGrid[(int)SPDirectPLUCol.DPLUID, rowIndex].Value.ToString() }));
         }
 
         protected override string GetDelMsg(int rowIndex)

@@ -65,8 +65,7 @@ namespace Gartavo
 
 		protected override void GetDelSql(int rowIndex, ref List<string> sql)
 		{
-			string sqlSelect = Pub.GetSQL(DBCode.SPFoundingCustomer, "1", dataGrid[1, rowIndex].Value.ToString());
-			sql.Add(sqlSelect);
+			sql.Add(Pub.GetSQL(DBCode.SPFoundingCustomer, "1", dataGrid[1, rowIndex].Value.ToString()));
 		}
 
         protected override string GetDelMsg(int rowIndex)
