@@ -98,8 +98,8 @@ namespace Gartavo
         }
         private void ShowSPSalesWindow()
         {
-            frmSPSalesWindowAdd frmSPSalesWindowAdd1 = new frmSPSalesWindowAdd();
-            frmSPSalesWindowAdd1.ShowDialog();
+            frmSPSalesWindowAdd frm = new frmSPSalesWindowAdd();
+            frm.ShowDialog();
         }
         private void ShowSPTaxRate()
         {

@@ -114,8 +114,8 @@ namespace Gartavo
                 }
             }
 
-            int num; 
-            if (CashierID == "" || !int.TryParse(CashierID, out num) || num > 50 || num <= 0)
+            int cashierNo; 
+            if (CashierID == "" || !int.TryParse(CashierID, out cashierNo) || cashierNo > 50 || cashierNo <= 0)
             {
                 ErrorMsg = GetEnterCorrect("CashierID", CashierID);
                 return false;

@@ -218,8 +218,8 @@ namespace Gartavo
             string id = txtCashierID.Text;
             string name = txtCashierName.Text;
             string pwd = txtCashierPWD.Text;
-            int num;
-            if (id == "" || !int.TryParse(id, out num) || num > 50 || num <= 0)
+            int cashierNo;
+            if (id == "" || !int.TryParse(id, out cashierNo) || cashierNo > 50 || cashierNo <= 0)
             {
                 txtCashierID.Focus();
                 ShowErrorEnterCorrect(lblCashierID.Text);

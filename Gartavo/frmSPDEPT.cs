@@ -178,7 +178,7 @@ namespace Gartavo
             string usbFileName = "";
             string sql = "SELECT ParamCode FROM DI_MacParam where ParamID = 24";
             int mode;
-            string s = Path.Combine(Environment.CurrentDirectory, @"USB\PROGDEPT.TXT");
+            string localFile = Path.Combine(Environment.CurrentDirectory, @"USB\PROGDEPT.TXT");
 
             try
             {
@@ -190,7 +190,7 @@ namespace Gartavo
                 Pub.ShowErrorMsg(ex, sql);
             }
 
-            File.Delete(s);
+            File.Delete(localFile);
             FolderBrowserDialog fileDialog = new FolderBrowserDialog();
 
             if (fileDialog.ShowDialog() == DialogResult.OK)
@@ -223,8 +223,8 @@ namespace Gartavo
                     }
                     dt.Rows.Add(dr);
                 }
-                base.Write2USB(formCode, dt, s, mode);
-                File.Copy(s, usbFileName, true);
+                base.Write2USB(formCode, dt, localFile, mode);
+                File.Copy(localFile, usbFileName, true);
                 Pub.MessageBoxShow(Pub.GetResText(formCode, "MsgSaveSucceed"), MessageBoxIcon.Asterisk);
             }
         }
@@ -241,7 +241,7 @@ namespace Gartavo
             string depttaxid="";
             string deptprice="";
                 
-            int n;
+            int deptNo;
             double d;
             
             for (int i = 0; i < sys.Count; i++)
@@ -275,7 +275,7 @@ namespace Gartavo
                 }
             }
             
-            if (deptID == "" || !int.TryParse(deptID, out n)||n<=0||n > 200)
+            if (deptID == "" || !int.TryParse(deptID, out deptNo)||deptNo<=0||deptNo > 200)
                 { ErrorMsg = base.GetEnterCorrect("DEPTID", deptID); return false; }
 
             if (deptprice == "" || !double.TryParse(deptprice, out d) || d < 0)
@@ -284,7 +284,7 @@ namespace Gartavo
             if (depttaxid == "") { depttaxid = "0"; }
 
             DataTableReader reader = null;
-            bool HaveError = true;
+            bool isOk = true;
             string sql = "";
 
             try
@@ -307,14 +307,14 @@ namespace Gartavo
                         deptretail,deptdiscount,deptadditional,deptprice,depttaxid});
                 }
 
-                if (HaveError)
+                if (isOk)
                 {
                     SystemInfo.db.ExecSQL(sql);
                 }
             }
             catch (Exception ex)
             {
-                HaveError = false;
+                isOk = false;
                 Pub.ShowErrorMsg(ex, sql);
             }
             finally
@@ -323,7 +323,7 @@ namespace Gartavo
                 reader = null;
             }
 
-            if (!HaveError) { return false; }
+            if (!isOk) { return false; }
             SystemInfo.db.WriteSYLog(this.Text, CurrentTool, sql);
             return result;
         }

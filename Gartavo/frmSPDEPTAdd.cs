@@ -105,9 +105,9 @@ namespace Gartavo
         {
             err = false;
             TextBox tb = (TextBox)sender;
-            double n;
+            double value;
 
-            if (tb.Text == "" || !double.TryParse(tb.Text, out n) || n <0)
+            if (tb.Text == "" || !double.TryParse(tb.Text, out value) || value <0)
             {
                 err = true;
                 tb.Focus();
@@ -115,7 +115,7 @@ namespace Gartavo
             }
             else
             {
-                tb.Text = n.ToString(RepInfo.DecimalFt);
+                tb.Text = value.ToString(RepInfo.DecimalFt);
             }
         }
 
@@ -133,9 +133,9 @@ namespace Gartavo
             string deptdiscount = chkDEPTDiscount.Checked.ToString();
                 
             string deptadditional = chkDEPTAdditional.Checked.ToString();
-            int n;
+            int deptNo;
 
-            if (deptID == "" || !int.TryParse(deptID, out n) || n <=0 || n > 200)
+            if (deptID == "" || !int.TryParse(deptID, out deptNo) || deptNo <=0 || deptNo > 200)
             {
                 txtDEPTID.Focus();
                 Pub.MessageBoxShow(Pub.GetResText(formCode, "Error001"));
@@ -143,7 +143,7 @@ namespace Gartavo
             }
 
             DataTableReader reader = null;
-            bool haveerror = true;
+            bool isOk = true;
             string sql = "";
 
             try
@@ -160,11 +160,11 @@ namespace Gartavo
                     {
                         txtDEPTID.Focus();
                         base.ShowErrorCannotRepeated(lblDEPTID.Text);
-                        haveerror = false;
+                        isOk = false;
                     }
                     reader.Close();
 
-                    if (haveerror)
+                    if (isOk)
                     {
                         sql = Pub.GetSQL(DBCode.SPDEPT, new string[] { "4", deptID, deptname, deptappendprint,
                             deptretail, deptdiscount, deptadditional,deptprice,depttaxid});
@@ -175,11 +175,11 @@ namespace Gartavo
                     sql = Pub.GetSQL(DBCode.SPDEPT, new string[] { "5", deptname, deptappendprint, 
                             deptretail, deptdiscount, deptadditional,deptprice,depttaxid,deptID});
                 }
-                if (haveerror) { SystemInfo.db.ExecSQL(sql); }
+                if (isOk) { SystemInfo.db.ExecSQL(sql); }
             }
             catch (Exception ex)
             {
-                haveerror = false;
+                isOk = false;
                 Pub.ShowErrorMsg(ex, sql);
             }
             finally
@@ -188,7 +188,7 @@ namespace Gartavo
                 reader = null;
             }
 
-            if (haveerror)
+            if (isOk)
             {
                 SystemInfo.db.WriteSYLog(this.Text, CurrentOprt, sql);
                 Pub.MessageBoxShow(Pub.GetResText(formCode, "MsgSaveSucceed"), MessageBoxIcon.Asterisk);
@@ -200,13 +200,13 @@ namespace Gartavo
         //商品名称字节控制
         private void txtDEPTName_TextChanged(object sender, EventArgs e)
         {
-            int getCountTi = Encoding.Default.GetByteCount(txtDEPTName.Text);
+            int byteCount = Encoding.Default.GetByteCount(txtDEPTName.Text);
             int maxBytes = 20;
-            byte[] tmpByte = Encoding.Default.GetBytes(txtDEPTName.Text);
+            byte[] bytes = Encoding.Default.GetBytes(txtDEPTName.Text);
 
-            if (getCountTi > maxBytes)
+            if (byteCount > maxBytes)
             {
-                txtDEPTName.Text = txtDEPTName.Text.Substring(0, Encoding.Default.GetDecoder().GetCharCount(tmpByte, 0, maxBytes, false));
+                txtDEPTName.Text = txtDEPTName.Text.Substring(0, Encoding.Default.GetDecoder().GetCharCount(bytes, 0, maxBytes, false));
                 txtDEPTName.SelectionStart = maxBytes;
             }
         }

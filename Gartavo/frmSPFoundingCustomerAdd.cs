@@ -66,11 +66,11 @@ namespace Gartavo
 		
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
-			string value1 = txtFoundingCustomerID.Text;
-			string value2 = txtFoundingCustomerName.Text;
+			string id = txtFoundingCustomerID.Text;
+			string name = txtFoundingCustomerName.Text;
 			
-			double i;
-			if ((value1 == "") || !double.TryParse(value1,out i) || (i == 0))
+			double idValue;
+			if ((id == "") || !double.TryParse(id,out idValue) || (idValue == 0))
 			{
 				txtFoundingCustomerID.Focus();
 				this.ShowErrorEnterCorrect(lblFoundingCustomerID.Text);
@@ -100,7 +100,7 @@ namespace Gartavo
 					}
 					tbl.Close();
 
-					sql = Pub.GetSQL(DBCode.SPFoundingCustomer, "2", value1);
+					sql = Pub.GetSQL(DBCode.SPFoundingCustomer, "2", id);
                     tbl = SystemInfo.db.GetDataReader(sql);
                     if (tbl.Read())
 					{
@@ -111,12 +111,12 @@ namespace Gartavo
 					tbl.Close();
 					if (success)
 					{
-						sql = Pub.GetSQL(DBCode.SPFoundingCustomer, "3", value1, value2);
+						sql = Pub.GetSQL(DBCode.SPFoundingCustomer, "3", id, name);
 					}
 				}
 				else
 				{
-					sql = Pub.GetSQL(DBCode.SPFoundingCustomer, "4", value2, value1);
+					sql = Pub.GetSQL(DBCode.SPFoundingCustomer, "4", name, id);
 				}
 				
 				if (success) SystemInfo.db.ExecSQL(sql);
