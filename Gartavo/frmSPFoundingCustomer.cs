@@ -12,9 +12,9 @@ namespace Gartavo
         protected override void InitForm()
         {
             formCode = "SPFoundingCustomer";
-            AddColumn(1, "SelectCheck", false,   false,1,60);
-            AddColumn(0, "FoundingCustomerID", false, false, 0);
-            AddColumn(0, "FoundingCustomerName", false, false, 0);           
+            AddColumn(ColumnType.SELState, "SelectCheck", false,   false,1,60);
+            AddColumn(ColumnType.Show, "FoundingCustomerID", false, false, 0);
+            AddColumn(ColumnType.Show, "FoundingCustomerName", false, false, 0);           
             ImportFieldList = new string[] { "FoundingCustomerID", "FoundingCustomerName" };
  		   	SetToolItemState("ItemImport", true) ;
 		   	SetToolItemState("ItemExport", true) ;
