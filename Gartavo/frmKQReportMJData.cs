@@ -1,5 +1,3 @@
-using grproLib;
-
 namespace Gartavo;
 
 public partial class frmKQReportMJData : frmBaseMDIChildReportPrint
