@@ -1,9 +1,5 @@
 using System;
 
-using Microsoft.Win32;
-using System.Data.SqlClient;
-
-
 namespace Gartavo
 {
 	public partial class frmRSDepartAdd : global::Gartavo.frmBaseDialog

@@ -1,6 +1,3 @@
-using Microsoft.Win32;
-using System.Data.SqlClient;
-
 namespace Gartavo
 {
 	public partial class frmRSDimissionAdd : global::Gartavo.frmBaseDialog

@@ -1,10 +1,5 @@
 using System;
 
-
-using Microsoft.Win32;
-using System.Data.SqlClient;
-
-
 namespace Gartavo
 {
 	public partial class frmRSEmpAdd : global::Gartavo.frmBaseDialog
