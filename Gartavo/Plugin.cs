@@ -25,19 +25,3 @@ namespace Gartavo.Plugin.Finance
         }
     }
 }
-
-namespace Gartavo.Plugin.Developer
-{
-    /// <summary>The payroll screens import this namespace and use nothing of it: this lets them compile.</summary>
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace Gartavo.Plugin.Report
-{
-    /// <summary>The payroll screens import this namespace and use nothing of it: this lets them compile.</summary>
-    internal static class NamespaceMarker
-    {
-    }
-}

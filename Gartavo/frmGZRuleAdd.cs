@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Gartavo.Plugin;
-using Gartavo.Plugin.Developer;
-using Gartavo.Plugin.Report;
 using Gartavo.Plugin.Finance;
 using System.Text.RegularExpressions;
 

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Gartavo;
 using Gartavo.Plugin;
-using Gartavo.Plugin.Developer;
-using Gartavo.Plugin.Report;
 using Gartavo.Plugin.Finance;
 
 namespace Gartavo

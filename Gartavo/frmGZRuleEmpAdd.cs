@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Gartavo.Plugin;
-using Gartavo.Plugin.Developer;
-using Gartavo.Plugin.Report;
 using Gartavo.Plugin.Finance;
 
 namespace Gartavo
