@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.Windows.Forms;
 using Gartavo.Plugin;
-using Gartavo.Plugin.Finance;
 
 namespace Gartavo
 {

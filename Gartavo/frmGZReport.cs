@@ -1,8 +1,3 @@
-using System.Windows.Forms;
-using Gartavo;
-using Gartavo.Plugin;
-using Gartavo.Plugin.Finance;
-
 namespace Gartavo
 {
     /// <summary>

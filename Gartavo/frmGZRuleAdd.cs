@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using Gartavo.Plugin;
-using Gartavo.Plugin.Finance;
 using System.Text.RegularExpressions;
 
 namespace Gartavo

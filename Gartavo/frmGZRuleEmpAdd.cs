@@ -1,7 +1,3 @@
-using System.Windows.Forms;
-using Gartavo.Plugin;
-using Gartavo.Plugin.Finance;
-
 namespace Gartavo
 {
     public partial class frmGZRuleEmpAdd : frmBaseDialog
