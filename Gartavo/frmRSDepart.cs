@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Gartavo
 {
-	public partial class frmRSDepart : global::Gartavo.frmBaseMDIChild
+	public partial class frmRSDepart : frmBaseMDIChild
 	{
 		public frmRSDepart()
 		{
@@ -28,7 +28,7 @@ namespace Gartavo
 		/// </summary>
 		static frmRSDepart()
 		{
-			global::InfaceGartavo.Startup();
+			InfaceGartavo.Startup();
 		}
     }
 }

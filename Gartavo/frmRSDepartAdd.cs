@@ -2,7 +2,7 @@ using System;
 
 namespace Gartavo
 {
-	public partial class frmRSDepartAdd : global::Gartavo.frmBaseDialog
+	public partial class frmRSDepartAdd : frmBaseDialog
 	{
 		public frmRSDepartAdd(string title, /** 对话框标题 */ Boolean isAddChild, /** 是否新增子单位 */
 		string oprtName, /** 操作权限名称 */
@@ -34,7 +34,7 @@ namespace Gartavo
 		/// </summary>
 		static frmRSDepartAdd()
 		{
-			global::InfaceGartavo.Startup();
+			InfaceGartavo.Startup();
 		}
 	}
 }

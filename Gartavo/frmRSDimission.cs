@@ -1,6 +1,6 @@
 namespace Gartavo
 {
-    public partial class frmRSDimission : global::Gartavo.frmBaseMDIChildReportTree
+    public partial class frmRSDimission : frmBaseMDIChildReportTree
 	{
 		public frmRSDimission()
 		{
@@ -12,7 +12,7 @@ namespace Gartavo
 
 		static frmRSDimission()
 		{
-			global::InfaceGartavo.Startup();
+			InfaceGartavo.Startup();
 		}
 	}
 }

@@ -1,6 +1,6 @@
 namespace Gartavo
 {
-	public partial class frmRSDimissionAdd : global::Gartavo.frmBaseDialog
+	public partial class frmRSDimissionAdd : frmBaseDialog
 	{
 		public frmRSDimissionAdd(string title, /** 对话框标题 */ string oprtName, /** 操作权限名称 */
 		string sysId)
@@ -22,7 +22,7 @@ namespace Gartavo
 		/// </summary>
 		static frmRSDimissionAdd()
 		{
-			global::InfaceGartavo.Startup();
+			InfaceGartavo.Startup();
 		}
 	}
 }

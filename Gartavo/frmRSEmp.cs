@@ -1,6 +1,6 @@
 namespace Gartavo
 {
-    public partial class frmRSEmp : global::Gartavo.frmBaseMDIChildReportTree
+    public partial class frmRSEmp : frmBaseMDIChildReportTree
 	{
         public frmRSEmp()
 		{
@@ -16,7 +16,7 @@ namespace Gartavo
 		/// </summary>
 		static frmRSEmp()
 		{
-			global::InfaceGartavo.Startup();
+			InfaceGartavo.Startup();
 		}
 	}
 }

@@ -2,7 +2,7 @@ using System;
 
 namespace Gartavo
 {
-	public partial class frmRSEmpAdd : global::Gartavo.frmBaseDialog
+	public partial class frmRSEmpAdd : frmBaseDialog
 	{
 		/// <summary>
 		/// The title, permission name and system code are stored before InitializeComponent, so
@@ -36,7 +36,7 @@ namespace Gartavo
 		/// </summary>
 		static frmRSEmpAdd()
 		{
-			global::InfaceGartavo.Startup();
+			InfaceGartavo.Startup();
 		}
 	}
 }

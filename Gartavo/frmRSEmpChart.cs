@@ -1,6 +1,6 @@
 namespace Gartavo
 {
-	public partial class frmRSEmpChart : global::Gartavo.frmBaseMDIChildReportPrint
+	public partial class frmRSEmpChart : frmBaseMDIChildReportPrint
 	{
         /// <summary>
         /// The table and the chart object stay null until they are assigned later.
@@ -15,7 +15,7 @@ namespace Gartavo
 
 		static frmRSEmpChart()
 		{
-			global::InfaceGartavo.Startup();
+			InfaceGartavo.Startup();
 		}
 	}
 }
