@@ -1,4 +1,4 @@
-// The namespaces that the payroll screens (003) import, each with what they use of it.
+// The namespaces that the payroll screens import, each with what they use of it.
 namespace Gartavo.Plugin
 {
     /// <summary>An ID with its name, as the payroll item dialog (frmGZItemAdd) maps its items.</summary>
