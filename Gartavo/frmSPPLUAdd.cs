@@ -404,7 +404,7 @@ namespace Gartavo
             }
             else
             {
-                box.Text = Convert.ToDouble(result).ToString(RepInfo.DecimalFt);
+                box.Text = result.ToString(RepInfo.DecimalFt);
             }
         }
 

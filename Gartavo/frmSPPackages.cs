@@ -15,36 +15,36 @@ namespace Gartavo
         protected override void InitForm()
         {
             formCode = "SPPackages";
-            AddColumn((int)tdDataGrid.tdTextBoxCheck, "SelectCheck", false, false, 1, 60);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesID", false, true, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesName", false, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBoxCheck, "PackagesAppendPrint", false, false, 1, 60);
-            AddColumn((int)tdDataGrid.tdTextBoxCheck, "PackagesRetail", false, false, 1, 60);
-            AddColumn((int)tdDataGrid.tdTextBoxCheck, "PackagesDiscount", false, false, 1, 60);
-            AddColumn((int)tdDataGrid.tdTextBoxCheck, "PackagesAdditional", false, false, 1, 60);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesTaxID", false, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "Packagesprice", false, true, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesItem", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID1", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID2", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID3", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID4", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID5", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID6", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID7", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID8", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID9", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUID10", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo1", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo2", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo3", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo4", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo5", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo6", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo7", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo8", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo9", true, false, 0);
-            AddColumn((int)tdDataGrid.tdTextBox, "PackagesPLUNo10", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBoxCheck, "SelectCheck", false, false, 1, 60);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesID", false, true, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesName", false, false, 0);
+            AddColumn(tdDataGrid.tdTextBoxCheck, "PackagesAppendPrint", false, false, 1, 60);
+            AddColumn(tdDataGrid.tdTextBoxCheck, "PackagesRetail", false, false, 1, 60);
+            AddColumn(tdDataGrid.tdTextBoxCheck, "PackagesDiscount", false, false, 1, 60);
+            AddColumn(tdDataGrid.tdTextBoxCheck, "PackagesAdditional", false, false, 1, 60);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesTaxID", false, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "Packagesprice", false, true, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesItem", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID1", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID2", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID3", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID4", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID5", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID6", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID7", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID8", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID9", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID10", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo1", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo2", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo3", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo4", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo5", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo6", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo7", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo8", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo9", true, false, 0);
+            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo10", true, false, 0);
 
             ImportFieldList = new string[] { "PackagesID", "PackagesName", "PackagesAppendPrint", "PackagesRetail", "PackagesDiscount", "PackagesAdditional", "PackagesTaxID",
                                               "Packagesprice", "PackagesItem", "PackagesPLUID1", "PackagesPLUID2", "PackagesPLUID3", "PackagesPLUID4", "PackagesPLUID5", "PackagesPLUID6",

@@ -140,7 +140,7 @@ namespace Gartavo
             double v;
             if ((tb.Text != "") && (double.TryParse(tb.Text, out v)) && (v >= 0))
             {
-                tb.Text = Convert.ToDouble(v).ToString(Gartavo.RepInfo.DecimalFt);
+                tb.Text = v.ToString(Gartavo.RepInfo.DecimalFt);
                 return;
             }
             err = true;

@@ -98,7 +98,7 @@ namespace Gartavo
 				ShowErrorEnterCorrect(lblVIPDiscount.Text);
 				return;
 			}
-			txtVIPDiscount.Text = Convert.ToDouble(decValue).ToString(RepInfo.DecimalFt);
+			txtVIPDiscount.Text = decValue.ToString(RepInfo.DecimalFt);
 		}
 
 		private void txtVIPCash_Leave(object sender, System.EventArgs e)
@@ -112,7 +112,7 @@ namespace Gartavo
 				ShowErrorEnterCorrect(lblVIPCash.Text);
 				return;
 			}
-			txtVIPCash.Text = Convert.ToDouble(decValue).ToString(RepInfo.DecimalFt);
+			txtVIPCash.Text = decValue.ToString(RepInfo.DecimalFt);
 		}
 
 		private void btnOk_Click(object sender, System.EventArgs e)
@@ -233,7 +233,7 @@ namespace Gartavo
 				ShowErrorEnterCorrect(((Label)GetControlInstance(this,"lbl"+currBox.Name.Substring(3))).Text);
 				return;
 			}
-			currBox.Text = Convert.ToDouble(decValue).ToString();
+			currBox.Text = decValue.ToString();
 		}
 
 		private void txtVIPPhone_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
