@@ -84,7 +84,7 @@ namespace Gartavo
                             if (this.SysID == "")
                             {
                                 dataReader = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.frmSPPLUAdd, new string[] { "8" }));
-                                if (dataReader.Read() && (((int)dataReader["mycount"]) >= 0x2710))
+                                if (dataReader.Read() && (((int)dataReader["mycount"]) >= 10000))
                                 {
                                     this.txtPLUID.Focus();
                                     Pub.MessageBoxShow(Pub.GetResText(this.formCode, "Msg001", ""));

@@ -17,9 +17,9 @@ namespace Gartavo
         protected override void InitForm()
         {
             formCode = "SPSalesPerson";
-            AddColumn(1, "SelectCheck", false, false, 1, 60);// 0行类型 1选择框 2:txt 3:cbb
-            AddColumn(0, "SalesPersonID", false, true, 0);
-            AddColumn(0, "SalesPersonName", false, false, 0);
+            AddColumn(ColumnType.SELState, "SelectCheck", false, false, 1, 60);// 0行类型 1选择框 2:txt 3:cbb
+            AddColumn(ColumnType.Show, "SalesPersonID", false, true, 0);
+            AddColumn(ColumnType.Show, "SalesPersonName", false, false, 0);
             ImportFieldList = new string[] { "SalesPersonID", "SalesPersonName" };
 
             SetToolItemState("ItemImport", true);

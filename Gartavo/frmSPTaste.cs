@@ -12,9 +12,9 @@ namespace Gartavo
         protected override void InitForm()
         {
             formCode = "SPTaste";
-            AddColumn(1, "SelectCheck", false, false, (byte)BColumnType.CheckBox, 60);//選擇
-            AddColumn(0, "TasteID", false, true);//TasteID
-            AddColumn(0, "TasteName", false, false);//TasteName
+            AddColumn(ColumnType.SELState, "SelectCheck", false, false, 1, 60);//選擇
+            AddColumn(ColumnType.Show, "TasteID", false, true);//TasteID
+            AddColumn(ColumnType.Show, "TasteName", false, false);//TasteName
             ImportFieldList = new string[] { "TasteID", "TasteName" };
             SetToolItemState("ItemImport", true);
             SetToolItemState("ItemExport", true);
