@@ -168,10 +168,7 @@ namespace Gartavo
             SettlementName[6] = txtSettlementName7.Text;
             SettlementName[7] = txtSettlementName8.Text;
             // Names are taken from the boxes here. The rates saved are read from Exchangerate,
-            // which only LoadData, reset and the Leave handlers fill; this text array is not
-            // parsed.
-            String[] _Exchangerate = { txtExchangeRate1.Text, txtExchangeRate2.Text, txtExchangeRate3.Text, txtExchangeRate4.Text, 
-                                         txtExchangeRate5.Text, txtExchangeRate6.Text, txtExchangeRate7.Text, txtExchangeRate8.Text };
+            // which only LoadData, reset and the Leave handlers fill.
 
             Boolean isOK = true;
             try

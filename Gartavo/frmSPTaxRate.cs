@@ -162,7 +162,6 @@ namespace Gartavo
             if (err)
                 return false;
             getDataFromForm();//从界面获取数据
-            System.Data.DataTableReader rd = null;
             bool result = true;
             try
             {
@@ -183,13 +182,6 @@ namespace Gartavo
             {
                 result = false;
                 Pub.ShowErrorMsg(ex, sql);
-            }
-            finally
-            {
-                // rd is never assigned in this method, so this cleanup does nothing here.
-                if (rd != null)
-                    rd.Close();
-                rd = null;
             }
             return result;
         }
