@@ -312,8 +312,8 @@ namespace Gartavo
 
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string pluid = Pub.GetSQL(DBCode.PLU, "1", dataGrid[1, rowIndex].Value.ToString());
-            sql.Add(pluid);
+            string delSql = Pub.GetSQL(DBCode.PLU, "1", dataGrid[1, rowIndex].Value.ToString());
+            sql.Add(delSql);
         }
 
         protected override string GetDelMsg(int rowIndex)

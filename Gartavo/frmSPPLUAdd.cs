@@ -42,8 +42,8 @@ namespace Gartavo
         {
             if (!this.err)
             {
-                string str = this.txtPLUID.Text;
-                string str2 = this.txtPLUName.Text;
+                string pluID = this.txtPLUID.Text;
+                string pluName = this.txtPLUName.Text;
                 if (this.cbbPLUCategory.SelectedItem == null)
                 {
                     this.cbbPLUCategory.Focus();
@@ -51,29 +51,29 @@ namespace Gartavo
                 }
                 else
                 {
-                    string str3 = ((ComboxItem)this.cbbPLUCategory.SelectedItem).Value;
-                    string str4 = this.txtPLUPrice.Text;
-                    string str5 = this.txtPLUPurchasePrice.Text;
-                    string str7 = this.txtPLUIncoPrice.Text;
-                    string str6 = this.txtPLUInventory.Text;
-                    string str8 = this.txtPLUPromptInventory.Text;
-                    if (str == "")
+                    string category = ((ComboxItem)this.cbbPLUCategory.SelectedItem).Value;
+                    string price = this.txtPLUPrice.Text;
+                    string purchasePrice = this.txtPLUPurchasePrice.Text;
+                    string incomePrice = this.txtPLUIncoPrice.Text;
+                    string inventory = this.txtPLUInventory.Text;
+                    string promptInventory = this.txtPLUPromptInventory.Text;
+                    if (pluID == "")
                     {
                         this.txtPLUID.Focus();
                         base.ShowErrorEnterCorrect(this.lblPLUID.Text);
                     }
                     else
                     {
-                        if (str6 == "")
+                        if (inventory == "")
                         {
-                            str6 = "0";
+                            inventory = "0";
                         }
-                        if (str8 == "")
+                        if (promptInventory == "")
                         {
-                            str8 = "0";
+                            promptInventory = "0";
                         }
                         DataTableReader dataReader = null;
-                        bool flag = true;
+                        bool succeed = true;
                         string sql = "";
                         try
                         {
@@ -91,31 +91,31 @@ namespace Gartavo
                                     return;
                                 }
                                 dataReader.Close();
-                                dataReader = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.frmSPPLUAdd, new string[] { "3", str }));
+                                dataReader = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.frmSPPLUAdd, new string[] { "3", pluID }));
                                 if (dataReader.Read())
                                 {
                                     this.txtPLUID.Focus();
                                     base.ShowErrorCannotRepeated(this.lblPLUID.Text);
-                                    flag = false;
+                                    succeed = false;
                                 }
                                 dataReader.Close();
-                                if (flag)
+                                if (succeed)
                                 {
-                                    sql = Pub.GetSQL(DBCode.frmSPPLUAdd, new string[] { "4", str, str2, str3, str4, str5, str6, str8,str7 });
+                                    sql = Pub.GetSQL(DBCode.frmSPPLUAdd, new string[] { "4", pluID, pluName, category, price, purchasePrice, inventory, promptInventory,incomePrice });
                                 }
                             }
                             else
                             {
-                                sql = Pub.GetSQL(DBCode.frmSPPLUAdd, new string[] { "5", str2, str3, str4, str5, str6, str8,str7, str });
+                                sql = Pub.GetSQL(DBCode.frmSPPLUAdd, new string[] { "5", pluName, category, price, purchasePrice, inventory, promptInventory,incomePrice, pluID });
                             }
-                            if (flag)
+                            if (succeed)
                             {
                                 SystemInfo.db.ExecSQL(sql);
                             }
                         }
                         catch (Exception exception)
                         {
-                            flag = false;
+                            succeed = false;
                             Pub.ShowErrorMsg(exception, sql);
                         }
                         finally
@@ -126,7 +126,7 @@ namespace Gartavo
                             }
                             dataReader = null;
                         }
-                        if (flag)
+                        if (succeed)
                         {
                             SystemInfo.db.WriteSYLog(base.Text, this.CurrentOprt, sql);
                             Pub.MessageBoxShow(Pub.GetResText(this.formCode, "MsgSaveSucceed", ""), MessageBoxIcon.Asterisk);
@@ -365,10 +365,10 @@ namespace Gartavo
                         this.txtPLUInventory.Text = dataReader["PLUInventory"].ToString();
                         this.txtPLUPromptInventory.Text = dataReader["PLUPromptInventory"].ToString();
                         this.txtPLUIncoPrice.Text = dataReader["PLUIncomePrice"].ToString();
-                        ComboxItem item2;
-                        if (this.DEPT.TryGetValue(dataReader["PLUCategory"].ToString(), out item2))
+                        ComboxItem category;
+                        if (this.DEPT.TryGetValue(dataReader["PLUCategory"].ToString(), out category))
                         {
-                            this.cbbPLUCategory.SelectedItem = item2;
+                            this.cbbPLUCategory.SelectedItem = category;
                         }
                         else
                         {

@@ -107,9 +107,9 @@ namespace Gartavo
         #region 删除操作函数
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string sql1 = Pub.GetSQL(DBCode.SP_Packages, "1", dataGrid[1, rowIndex].Value.ToString());
+            string delSql = Pub.GetSQL(DBCode.SP_Packages, "1", dataGrid[1, rowIndex].Value.ToString());
 
-            sql.Add(sql1);
+            sql.Add(delSql);
         }
 
         protected override string GetDelMsg(int rowIndex)

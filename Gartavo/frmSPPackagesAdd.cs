@@ -283,9 +283,9 @@ namespace Gartavo
 
         private void numericUpDown1_ValueChanged(object sender, EventArgs e)
         {   //每当改变变数量时，从第一个PLUID控件开始计数到增加数量使所有控件可用
-            Int32 j = (Int32)(nudPackagesItem.Value);
+            Int32 itemCount = (Int32)(nudPackagesItem.Value);
             EnabledPLUID(false);  //先使所有控件不可用
-            for (Int32 i = j; i < this.txtPackagesPLUID.Length; i++)
+            for (Int32 i = itemCount; i < this.txtPackagesPLUID.Length; i++)
             {
                 txtPackagesPLUID[i].Text = "";
                 nudPackagesPLUNo[i].Text = "";
@@ -295,19 +295,19 @@ namespace Gartavo
                 gbPackagesGroup.Enabled = true;
 
             //所有之前的都可用
-            for (Int32 i = 0; i < j; i++)
+            for (Int32 i = 0; i < itemCount; i++)
             {
                 txtPackagesPLUID[i].Enabled = true;
                 nudPackagesPLUNo[i].Enabled = true;
             }
         }
 
-        private void EnabledPLUID(Boolean flag)
+        private void EnabledPLUID(Boolean enabled)
         {   // 控制所有的PLUID和数量控件
             for (Int32 i = 0; i < this.txtPackagesPLUID.Length; i++)
             {
-                txtPackagesPLUID[i].Enabled = flag;
-                nudPackagesPLUNo[i].Enabled = flag;
+                txtPackagesPLUID[i].Enabled = enabled;
+                nudPackagesPLUNo[i].Enabled = enabled;
             }
         }
 

@@ -113,7 +113,7 @@ namespace Gartavo
                 return false;
             }
             //保存数据
-                DataTableReader dtr1 = null;
+                DataTableReader dr = null;
                 Boolean succeed = true;
                 string strSql = "";
                 try
@@ -122,8 +122,8 @@ namespace Gartavo
                     {
                         SystemInfo.db.Open(SystemInfo.ConnStr);
                     }
-                    dtr1 = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.SPSalesPerson, "7", SalesPersonID));
-                    if (dtr1.Read())
+                    dr = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.SPSalesPerson, "7", SalesPersonID));
+                    if (dr.Read())
                     {
                         #region 修改
                         strSql = Pub.GetSQL(DBCode.SPSalesPerson, "9",
@@ -150,11 +150,11 @@ namespace Gartavo
                 }
                 finally
                 {
-                    if (dtr1 != null)
+                    if (dr != null)
                     {
-                        dtr1.Close();
+                        dr.Close();
                     }
-                    dtr1 = null;
+                    dr = null;
                 }
                 if (!succeed) return false;
                 SystemInfo.db.WriteSYLog(this.Text, CurrentTool, strSql);

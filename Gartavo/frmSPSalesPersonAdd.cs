@@ -67,11 +67,11 @@ namespace Gartavo
 
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
-			string value1 = txtSalesPersonID.Text;
-			string value2 = txtSalesPersonName.Text;
+			string salesPersonID = txtSalesPersonID.Text;
+			string salesPersonName = txtSalesPersonName.Text;
 			
 			int i;
-			if ((value1 == "") || !int.TryParse(value1,out i) || (i > 100) || (i <= 0))
+			if ((salesPersonID == "") || !int.TryParse(salesPersonID,out i) || (i > 100) || (i <= 0))
 			{
 				txtSalesPersonID.Focus();
 				this.ShowErrorEnterCorrect(lblSalesPersonID.Text);
@@ -92,7 +92,7 @@ namespace Gartavo
 
 				if (SysID == "")
 				{
-					sql = Pub.GetSQL(DBCode.SPSalesPerson, "7", value1);
+					sql = Pub.GetSQL(DBCode.SPSalesPerson, "7", salesPersonID);
                     tbl = SystemInfo.db.GetDataReader(sql);
                     if (tbl.Read())
 					{
@@ -103,12 +103,12 @@ namespace Gartavo
 					tbl.Close();
 					if (success)
 					{
-						sql = Pub.GetSQL(DBCode.SPSalesPerson, "8", value1, value2);
+						sql = Pub.GetSQL(DBCode.SPSalesPerson, "8", salesPersonID, salesPersonName);
 					}
 				}
 				else
 				{
-					sql = Pub.GetSQL(DBCode.SPSalesPerson, "9", value2, value1);
+					sql = Pub.GetSQL(DBCode.SPSalesPerson, "9", salesPersonName, salesPersonID);
 				}
 				
 				

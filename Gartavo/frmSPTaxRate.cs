@@ -256,10 +256,10 @@ namespace Gartavo
             // This is shared by all ten rate boxes, so the sender decides which box is checked.
             TextBox txtbox = (TextBox)sender;
             err = false;
-            double num = 0;
+            double rate = 0;
             // Empty, unparsable and negative text are rejected, while zero is allowed. Focus goes
             // back to the box so the user must correct it.
-            if (txtbox.Text == "" || !double.TryParse(txtbox.Text, out num) || num < 0)
+            if (txtbox.Text == "" || !double.TryParse(txtbox.Text, out rate) || rate < 0)
             {
                 err = true;
                 txtbox.Focus();
@@ -268,7 +268,7 @@ namespace Gartavo
             }
             // A valid rate is rewritten in the shared decimal format, the same format LoadData
             // uses, so saved and loaded text match.
-            txtbox.Text = num.ToString(RepInfo.DecimalFt);
+            txtbox.Text = rate.ToString(RepInfo.DecimalFt);
         }
     }
 }

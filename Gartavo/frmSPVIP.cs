@@ -77,10 +77,10 @@ namespace Gartavo
             string file = "";
             string sql = "SELECT ParamCode FROM DI_MacParam where ParamID = 24";
 
-            int itype = 2;
+            int decLen = 2;
             try
             {
-                itype = Convert.ToInt32(SystemInfo.db.ExecSQL_GetValue(sql));
+                decLen = Convert.ToInt32(SystemInfo.db.ExecSQL_GetValue(sql));
             }
             catch(Exception err)
             {
@@ -96,7 +96,7 @@ namespace Gartavo
                     Pub.MessageBoxShow(Pub.GetResText(formName, "MsgNoUsbFile"), MessageBoxIcon.Information);
                     return;
                 }
-                ReadfromUSB(formName, file, itype, 1); //从USB读取数据到数据库
+                ReadfromUSB(formName, file, decLen, 1); //从USB读取数据到数据库
                 ExecItemRefresh();
             }
         }
@@ -108,10 +108,10 @@ namespace Gartavo
 
             string sql = "SELECT ParamCode FROM DI_MacParam where ParamID = 24";
 
-            int itype = 2;
+            int decLen = 2;
             try
             {
-                itype = Convert.ToInt32(SystemInfo.db.ExecSQL_GetValue(sql));
+                decLen = Convert.ToInt32(SystemInfo.db.ExecSQL_GetValue(sql));
             }
             catch (Exception err)
             {
@@ -153,7 +153,7 @@ namespace Gartavo
                             row[j]=data.Rows[i].Cells[j].Value;
                             dtUpLoad.Rows.Add(row);
                     }                    
-                    Write2USB(formName, dtUpLoad, newfile, itype);                    
+                    Write2USB(formName, dtUpLoad, newfile, decLen);                    
                     File.Copy(newfile, file, true);
                     Pub.MessageBoxShow(Pub.GetResText(formName, "MsgSaveSucceed"), MessageBoxIcon.Information);
                 }
@@ -257,7 +257,7 @@ namespace Gartavo
            
             IDataReader dr = null;
             bool bExec = true;
-            string str = "";
+            string sql = "";
             try
             {
                 if (!SystemInfo.db.IsOpen)
@@ -268,32 +268,32 @@ namespace Gartavo
                 dr = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.CodeSPVIP, "3", fVIPNo));
                 if (dr.Read())
                 {
-                    str = Pub.GetSQL(DBCode.CodeSPVIP, "5", fVIPName, fVIPDiscount, fVIPPoints
+                    sql = Pub.GetSQL(DBCode.CodeSPVIP, "5", fVIPName, fVIPDiscount, fVIPPoints
                         , fVIPCash, fVIPPhone, fVIPAddr, fVIPNo);
                 }
                 else
                 {
-                    int num = 1;
+                    int serial = 1;
                     dr.Close();
                     dr = SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.CodeSPVIP, "7"));
                     
                     if (dr.Read() && dr["myMax"].ToString() != "")
                     {
-                        num = (int)(dr["myMax"]) + 1;
+                        serial = (int)(dr["myMax"]) + 1;
                     }
 
-                    str = Pub.GetSQL(DBCode.CodeSPVIP, "4", fVIPNo, fVIPName, fVIPDiscount, fVIPPoints
-                        , fVIPCash, num.ToString(), fVIPPhone, fVIPAddr, fVIPAttr);
+                    sql = Pub.GetSQL(DBCode.CodeSPVIP, "4", fVIPNo, fVIPName, fVIPDiscount, fVIPPoints
+                        , fVIPCash, serial.ToString(), fVIPPhone, fVIPAddr, fVIPAttr);
                 }
                 if (bExec)
                 {
-                    SystemInfo.db.ExecSQL(str);
+                    SystemInfo.db.ExecSQL(sql);
                 }
             }
             catch (Exception e)
             {
                 bExec = false;
-                Pub.ShowErrorMsg(e, str);
+                Pub.ShowErrorMsg(e, sql);
             }
             finally
             {
@@ -307,7 +307,7 @@ namespace Gartavo
                 return false;
             }
 
-            SystemInfo.db.WriteSYLog(this.Text, CurrentTool, str);
+            SystemInfo.db.WriteSYLog(this.Text, CurrentTool, sql);
 
             return bResult;
         }

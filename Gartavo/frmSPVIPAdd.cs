@@ -128,7 +128,7 @@ namespace Gartavo
 			string vVIPCash = txtVIPCash.Text;
 			string vVIPPhone = txtVIPPhone.Text;
 			string vVIPAddr = txtVIPAddr.Text;
-			string vEMPNo = "000000";
+			string vVIPAttr = "000000";
 			double decValue;
 			if (vVIPNo == "" || !double.TryParse(vVIPNo, out decValue) || decValue == 0)
 			{
@@ -177,18 +177,18 @@ namespace Gartavo
 					dr.Close();
 					if (isSave)
 					{
-						int iVIPNO =1;
+						int serial =1;
 						dr=SystemInfo.db.GetDataReader(Pub.GetSQL(DBCode.SP,"7"));
 						if(dr.Read() && dr["myMax"].ToString()!="")
 						{
-							iVIPNO =(int)dr["myMax"]+1;
+							serial =(int)dr["myMax"]+1;
 						}
-						SQLText = Pub.GetSQL(DBCode.SP,"4", vVIPNo, vVIPName, vVIPDiscount, vVipPoints, vVIPCash,iVIPNO.ToString(),vVIPPhone, vVIPAddr, vEMPNo);
+						SQLText = Pub.GetSQL(DBCode.SP,"4", vVIPNo, vVIPName, vVIPDiscount, vVipPoints, vVIPCash,serial.ToString(),vVIPPhone, vVIPAddr, vVIPAttr);
 					}
 				}
 				else 
 				{
-					SQLText = Pub.GetSQL(DBCode.SP,"5", vVIPName, vVIPDiscount, vVipPoints, vVIPCash, vVIPPhone, vVIPAddr, vVIPNo, vEMPNo);
+					SQLText = Pub.GetSQL(DBCode.SP,"5", vVIPName, vVIPDiscount, vVipPoints, vVIPCash, vVIPPhone, vVIPAddr, vVIPNo, vVIPAttr);
 				}
 				if(isSave)
 				{
@@ -252,13 +252,13 @@ namespace Gartavo
 
 		private void txtVIPName_TextChanged(object sender,EventArgs e)
 		{
-			int maxLength=System.Text.Encoding.Default.GetByteCount(this.txtVIPName.Text);
-			int MyMaxlength=20;
-			byte[] b=System.Text.Encoding.Default.GetBytes(this.txtVIPName.Text);
-			if(maxLength>MyMaxlength)
+			int byteCount=System.Text.Encoding.Default.GetByteCount(this.txtVIPName.Text);
+			int maxlength=20;
+			byte[] bytes=System.Text.Encoding.Default.GetBytes(this.txtVIPName.Text);
+			if(byteCount>maxlength)
 			{
-				this.txtVIPName.Text=this.txtVIPName.Text.Substring(0,System.Text.Encoding.Default.GetDecoder().GetCharCount(b,0,MyMaxlength,false));
-				this.txtVIPName.SelectionStart=MyMaxlength;
+				this.txtVIPName.Text=this.txtVIPName.Text.Substring(0,System.Text.Encoding.Default.GetDecoder().GetCharCount(bytes,0,maxlength,false));
+				this.txtVIPName.SelectionStart=maxlength;
 			}
 		}
 

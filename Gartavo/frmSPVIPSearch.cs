@@ -74,33 +74,33 @@ namespace Gartavo
 			string PointsOp = this.cbbVIPPoints.Text;
             string CashOp = this.cbbVIPCash.Text;
 			// Every row gets a SelectCheck column set to false, ahead of the table's own columns.
-			string strFilter1 = "select cbool(\"false\") as SelectCheck,* from SP_VIP";
-			string strFilter2 = "";
+			string sql = "select cbool(\"false\") as SelectCheck,* from SP_VIP";
+			string condition = "";
 			// VIPNO
 			if (VIPNo != "")
 			{
 				// Only the digits typed are compared, so "00123" is matched as '123'. Non-digits
 				// or a value beyond Int64 throw here, before any query is built.
 				VIPNo = Convert.ToInt64(VIPNo).ToString();
-				strFilter2 = "VIPNo = '"+VIPNo+"'";
-				// The where/and choice relies on strFilter1 still ending with the table name when
+				condition = "VIPNo = '"+VIPNo+"'";
+				// The where/and choice relies on sql still ending with the table name when
 				// no condition has been added yet, so any change to the base query's tail must
 				// keep this test in step.
-				if (strFilter1.EndsWith("SP_VIP") == true)
-					strFilter1 = strFilter1+" where "+strFilter2;
+				if (sql.EndsWith("SP_VIP") == true)
+					sql = sql+" where "+condition;
 				else
-					strFilter1 = strFilter1+" and "+strFilter2;				
+					sql = sql+" and "+condition;				
 			}
 			// VIPNAME
 			if (VIPName != "")
 			{
                 // Doubling each quote keeps a typed ' inside the string literal.
                 VIPName = VIPName.Replace("'", "''");
-				strFilter2 = "VIPName like '%"+VIPName+"%'";
-				if (strFilter1.EndsWith("SP_VIP") == true)
-					strFilter1 = strFilter1+" where "+strFilter2;
+				condition = "VIPName like '%"+VIPName+"%'";
+				if (sql.EndsWith("SP_VIP") == true)
+					sql = sql+" where "+condition;
 				else
-					strFilter1 = strFilter1+" and "+strFilter2;				
+					sql = sql+" and "+condition;				
 			}
 			// VIPPOINTS
 			if (VIPPoints != "")
@@ -110,47 +110,47 @@ namespace Gartavo
                 VIPPoints = Convert.ToDecimal(VIPPoints).ToString(CultureInfo.InvariantCulture);
 				// The operator comes from a drop-down list, so it is always =, > or <, and it is
 				// joined without a space, as in "VIPPoints >100".
-				strFilter2 = "VIPPoints "+PointsOp+VIPPoints;
-				if (strFilter1.EndsWith("SP_VIP") == true)
-					strFilter1 = strFilter1+" where "+strFilter2;
+				condition = "VIPPoints "+PointsOp+VIPPoints;
+				if (sql.EndsWith("SP_VIP") == true)
+					sql = sql+" where "+condition;
 				else
-					strFilter1 = strFilter1+" and "+strFilter2;				
+					sql = sql+" and "+condition;				
 			}
             // VIPCASH
             if (VipCash != "")
             {
                 VipCash = Convert.ToDecimal(VipCash).ToString(CultureInfo.InvariantCulture);
-                strFilter2 = "VIPCash " + CashOp + VipCash;
-                if (strFilter1.EndsWith("SP_VIP") == true)
-                    strFilter1 = strFilter1 + " where " + strFilter2;
+                condition = "VIPCash " + CashOp + VipCash;
+                if (sql.EndsWith("SP_VIP") == true)
+                    sql = sql + " where " + condition;
                 else
-                    strFilter1 = strFilter1 + " and " + strFilter2;
+                    sql = sql + " and " + condition;
             }
             // VIPPHONE
             if (VipPhone != "")
             {
                 VipPhone = VipPhone.Replace("'", "''");
-                strFilter2 = "VIPPhone = '" + VipPhone + "'";
-                if (strFilter1.EndsWith("SP_VIP") == true)
-                    strFilter1 = strFilter1 + " where " + strFilter2;
+                condition = "VIPPhone = '" + VipPhone + "'";
+                if (sql.EndsWith("SP_VIP") == true)
+                    sql = sql + " where " + condition;
                 else
-                    strFilter1 = strFilter1 + " and " + strFilter2;
+                    sql = sql + " and " + condition;
             }
             // VIPADDR
             if (VipAddr != "")
             {
                 VipAddr = VipAddr.Replace("'", "''");
-                strFilter2 = "VIPAddr like '%" + VipAddr + "%'";
-                if (strFilter1.EndsWith("SP_VIP") == true)
-                    strFilter1 = strFilter1 + " where " + strFilter2;
+                condition = "VIPAddr like '%" + VipAddr + "%'";
+                if (sql.EndsWith("SP_VIP") == true)
+                    sql = sql + " where " + condition;
                 else
-                    strFilter1 = strFilter1 + " and " + strFilter2;
+                    sql = sql + " and " + condition;
             }
 			// CDbl sorts member numbers numerically, so "9" comes before "10".
-			strFilter1 = strFilter1 + " order by CDbl(VIPNo)";
+			sql = sql + " order by CDbl(VIPNo)";
 
 			// 传出 Filter 和过滤信息
-			this.Tag = strFilter1;
+			this.Tag = sql;
         
 			// 窗体返回值
 			this.DialogResult = DialogResult.OK;
