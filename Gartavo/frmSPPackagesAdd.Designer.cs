@@ -471,7 +471,7 @@ namespace Gartavo
             this.txtPackagesPLUID10.Name = "txtPackagesPLUID10";
             this.txtPackagesPLUID10.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID10.TabIndex = 38;
-            this.txtPackagesPLUID10.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID10.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // txtPackagesPLUID8
             // 
@@ -479,7 +479,7 @@ namespace Gartavo
             this.txtPackagesPLUID8.Name = "txtPackagesPLUID8";
             this.txtPackagesPLUID8.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID8.TabIndex = 32;
-            this.txtPackagesPLUID8.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID8.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // txtPackagesPLUID6
             // 
@@ -487,7 +487,7 @@ namespace Gartavo
             this.txtPackagesPLUID6.Name = "txtPackagesPLUID6";
             this.txtPackagesPLUID6.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID6.TabIndex = 26;
-            this.txtPackagesPLUID6.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID6.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // txtPackagesPLUID4
             // 
@@ -495,7 +495,7 @@ namespace Gartavo
             this.txtPackagesPLUID4.Name = "txtPackagesPLUID4";
             this.txtPackagesPLUID4.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID4.TabIndex = 20;
-            this.txtPackagesPLUID4.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID4.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // txtPackagesPLUID2
             // 
@@ -503,7 +503,7 @@ namespace Gartavo
             this.txtPackagesPLUID2.Name = "txtPackagesPLUID2";
             this.txtPackagesPLUID2.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID2.TabIndex = 14;
-            this.txtPackagesPLUID2.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID2.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // txtPackagesPLUName9
             // 
@@ -551,7 +551,7 @@ namespace Gartavo
             this.txtPackagesPLUID9.Name = "txtPackagesPLUID9";
             this.txtPackagesPLUID9.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID9.TabIndex = 35;
-            this.txtPackagesPLUID9.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID9.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // txtPackagesPLUID7
             // 
@@ -559,7 +559,7 @@ namespace Gartavo
             this.txtPackagesPLUID7.Name = "txtPackagesPLUID7";
             this.txtPackagesPLUID7.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID7.TabIndex = 29;
-            this.txtPackagesPLUID7.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID7.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // txtPackagesPLUID5
             // 
@@ -567,7 +567,7 @@ namespace Gartavo
             this.txtPackagesPLUID5.Name = "txtPackagesPLUID5";
             this.txtPackagesPLUID5.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID5.TabIndex = 23;
-            this.txtPackagesPLUID5.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID5.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // txtPackagesPLUID3
             // 
@@ -575,7 +575,7 @@ namespace Gartavo
             this.txtPackagesPLUID3.Name = "txtPackagesPLUID3";
             this.txtPackagesPLUID3.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID3.TabIndex = 17;
-            this.txtPackagesPLUID3.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID3.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // txtPackagesPLUID1
             // 
@@ -583,7 +583,7 @@ namespace Gartavo
             this.txtPackagesPLUID1.Name = "txtPackagesPLUID1";
             this.txtPackagesPLUID1.Size = new System.Drawing.Size(90, 21);
             this.txtPackagesPLUID1.TabIndex = 11;
-            this.txtPackagesPLUID1.TextChanged += new System.EventHandler(this.txtPackagesPLUID_Leave);
+            this.txtPackagesPLUID1.TextChanged += new System.EventHandler(this.txtPackagesPLUID_TextChanged);
             // 
             // lblPackagesItem
             // 
@@ -604,7 +604,7 @@ namespace Gartavo
             this.nudPackagesItem.Size = new System.Drawing.Size(48, 21);
             this.nudPackagesItem.TabIndex = 4;
             this.nudPackagesItem.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.nudPackagesItem.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+            this.nudPackagesItem.ValueChanged += new System.EventHandler(this.nudPackagesItem_ValueChanged);
             // 
             // label1
             // 

@@ -281,7 +281,7 @@ namespace Gartavo
             }
         }
 
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void nudPackagesItem_ValueChanged(object sender, EventArgs e)
         {   //每当改变变数量时，从第一个PLUID控件开始计数到增加数量使所有控件可用
             Int32 itemCount = (Int32)(nudPackagesItem.Value);
             EnabledPLUID(false);  //先使所有控件不可用
@@ -311,7 +311,7 @@ namespace Gartavo
             }
         }
 
-        private void txtPackagesPLUID_Leave(object sender, EventArgs e)
+        private void txtPackagesPLUID_TextChanged(object sender, EventArgs e)
         {   //当 PLUID 改变时检查是否存在
             String PLUName;
             TextBox tbn = (TextBox)GetControlInstance(gbPackagesGroup, ((TextBox)sender).Name.Replace("ID", "Name"));
