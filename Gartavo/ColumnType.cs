@@ -1,12 +1,11 @@
 // The kind of a grid column (frmBaseMDIChildGrid.AddColumn), under each name that the screens give
-// it, and the alignment that frmSPVIP names DIAlignment.
+// it.
 global using FieldTypeCode = Gartavo.ColumnType;
 global using GridColType = Gartavo.ColumnType;
 global using GridCol = Gartavo.ColumnType;
 global using BColumnType = Gartavo.ColumnType;
 global using DIColumnType = Gartavo.ColumnType;
 global using tdDataGrid = Gartavo.ColumnType;
-global using DIAlignment = System.Windows.Forms.DataGridViewContentAlignment;
 
 namespace Gartavo
 {

@@ -16,13 +16,13 @@ namespace Gartavo
         protected override void InitForm()
         {
             this.formCode = "SPVIP";
-            AddColumn(DIColumnType.SelectCheck, "SelectCheck", false, false, DIAlignment.MiddleRight, 60);
+            AddColumn(DIColumnType.SelectCheck, "SelectCheck", false, false, DataGridViewContentAlignment.MiddleRight, 60);
             AddColumn(DIColumnType.String, "VIPNo", false, false);
             AddColumn(DIColumnType.String, "VIPName", false, false);
             AddColumn(DIColumnType.String, "VIPDiscount", false, true);
             AddColumn(DIColumnType.String, "VIPPoints", false, true);
             AddColumn(DIColumnType.String, "VIPCash", false, true);
-            AddColumn(DIColumnType.String, "VIPPhone", false, false, DIAlignment.MiddleRight, 120);
+            AddColumn(DIColumnType.String, "VIPPhone", false, false, DataGridViewContentAlignment.MiddleRight, 120);
             AddColumn(DIColumnType.String, "VIPAddr", true, false);
 
             ImportFieldList = new string[] { "VIPNo", "VIPName", "VIPDiscount", "VIPPoints", "VIPCash", "VIPPhone", "VIPAddr" };
