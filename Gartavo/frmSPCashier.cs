@@ -21,10 +21,10 @@ namespace Gartavo
         {
             formCode = "SPCashier";
 
-            AddColumn((int)GridColType.Check, "SelectCheck", false, false, 1, 60);
-            AddColumn((int)GridColType.Label, "CashierID", false, true, 0);
-            AddColumn((int)GridColType.Label, "CashierName", false, false, 0);
-            AddColumn((int)GridColType.Label, "CashierPWD", false, false, 0);
+            AddColumn((int)ColumnType.SELState, "SelectCheck", false, false, 1, 60);
+            AddColumn((int)ColumnType.Show, "CashierID", false, true, 0);
+            AddColumn((int)ColumnType.Show, "CashierName", false, false, 0);
+            AddColumn((int)ColumnType.Show, "CashierPWD", false, false, 0);
 
             //设置工具条的项目全状态
             SetToolItemState("ItemImport", true);

@@ -20,20 +20,20 @@ namespace Gartavo
         {
             formCode = "SPDEPT";
 
-            base.AddColumn((byte)FieldTypeCode.Boolean, "SelectCheck", false, false, (byte)1, 60);
-            base.AddColumn((byte)FieldTypeCode.String, "DEPTID", false, true, 0);
-            base.AddColumn((byte)FieldTypeCode.String, "DEPTName", false, false, 0);
+            base.AddColumn((byte)ColumnType.SELState, "SelectCheck", false, false, (byte)1, 60);
+            base.AddColumn((byte)ColumnType.Show, "DEPTID", false, true, 0);
+            base.AddColumn((byte)ColumnType.Show, "DEPTName", false, false, 0);
 
-            base.AddColumn((byte)FieldTypeCode.Boolean, "DEPTAppendPrint", false, false, (byte)1, 60);
+            base.AddColumn((byte)ColumnType.SELState, "DEPTAppendPrint", false, false, (byte)1, 60);
 
-            base.AddColumn((byte)FieldTypeCode.Boolean, "DEPTRetail", false, false, (byte)1, 60);
+            base.AddColumn((byte)ColumnType.SELState, "DEPTRetail", false, false, (byte)1, 60);
 
-            base.AddColumn((byte)FieldTypeCode.Boolean, "DEPTDiscount", false, false, (byte)1, 60);
+            base.AddColumn((byte)ColumnType.SELState, "DEPTDiscount", false, false, (byte)1, 60);
 
-            base.AddColumn((byte)FieldTypeCode.Boolean, "DEPTAdditional", false, false, (byte)1, 60);
+            base.AddColumn((byte)ColumnType.SELState, "DEPTAdditional", false, false, (byte)1, 60);
 
-            base.AddColumn((byte)FieldTypeCode.String, "DEPTTaxID",false,false,0);
-            base.AddColumn((byte)FieldTypeCode.String, "DEPTprice",false,true, 0);
+            base.AddColumn((byte)ColumnType.Show, "DEPTTaxID",false,false,0);
+            base.AddColumn((byte)ColumnType.Show, "DEPTprice",false,true, 0);
 
             ImportFieldList = new string[] { "DEPTID", "DEPTName", "DEPTAppendPrint", "DEPTRetail", 
                 "DEPTDiscount", "DEPTAdditional", "DEPTTaxID", "DEPTprice"};

@@ -17,15 +17,15 @@ namespace Gartavo
         {
             formCode = "SPDirectPLU";
 
-            AddColumn((int)GridCol.CheckBox, "SelectCheck", false, false, (byte)1, 60);
-            AddColumn((int)GridCol.String, "DPLUID", false, true);
-            AddColumn((int)GridCol.String, "DPLUName", false, false);
-            AddColumn((int)GridCol.String, "DPLUCategory", true, false);
-            AddColumn((int)GridCol.String, "DPLUCategoryName", false, false);
-            AddColumn((int)GridCol.String, "DPLUPrice", false, true);
-            AddColumn((int)GridCol.String, "DPLUPurchasePrice", false, true);
-            AddColumn((int)GridCol.String, "DPLUInventory", false, true);
-            AddColumn((int)GridCol.String, "DPLUPromptInventory", false, true);
+            AddColumn((int)ColumnType.SELState, "SelectCheck", false, false, (byte)1, 60);
+            AddColumn((int)ColumnType.Show, "DPLUID", false, true);
+            AddColumn((int)ColumnType.Show, "DPLUName", false, false);
+            AddColumn((int)ColumnType.Show, "DPLUCategory", true, false);
+            AddColumn((int)ColumnType.Show, "DPLUCategoryName", false, false);
+            AddColumn((int)ColumnType.Show, "DPLUPrice", false, true);
+            AddColumn((int)ColumnType.Show, "DPLUPurchasePrice", false, true);
+            AddColumn((int)ColumnType.Show, "DPLUInventory", false, true);
+            AddColumn((int)ColumnType.Show, "DPLUPromptInventory", false, true);
 
             //set tool
             SetToolItemState("ItemImport", true);

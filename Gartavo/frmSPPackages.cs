@@ -14,36 +14,36 @@ namespace Gartavo
         protected override void InitForm()
         {
             formCode = "SPPackages";
-            AddColumn(tdDataGrid.tdTextBoxCheck, "SelectCheck", false, false, 1, 60);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesID", false, true, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesName", false, false, 0);
-            AddColumn(tdDataGrid.tdTextBoxCheck, "PackagesAppendPrint", false, false, 1, 60);
-            AddColumn(tdDataGrid.tdTextBoxCheck, "PackagesRetail", false, false, 1, 60);
-            AddColumn(tdDataGrid.tdTextBoxCheck, "PackagesDiscount", false, false, 1, 60);
-            AddColumn(tdDataGrid.tdTextBoxCheck, "PackagesAdditional", false, false, 1, 60);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesTaxID", false, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "Packagesprice", false, true, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesItem", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID1", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID2", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID3", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID4", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID5", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID6", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID7", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID8", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID9", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUID10", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo1", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo2", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo3", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo4", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo5", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo6", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo7", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo8", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo9", true, false, 0);
-            AddColumn(tdDataGrid.tdTextBox, "PackagesPLUNo10", true, false, 0);
+            AddColumn(ColumnType.SELState, "SelectCheck", false, false, 1, 60);
+            AddColumn(ColumnType.Show, "PackagesID", false, true, 0);
+            AddColumn(ColumnType.Show, "PackagesName", false, false, 0);
+            AddColumn(ColumnType.SELState, "PackagesAppendPrint", false, false, 1, 60);
+            AddColumn(ColumnType.SELState, "PackagesRetail", false, false, 1, 60);
+            AddColumn(ColumnType.SELState, "PackagesDiscount", false, false, 1, 60);
+            AddColumn(ColumnType.SELState, "PackagesAdditional", false, false, 1, 60);
+            AddColumn(ColumnType.Show, "PackagesTaxID", false, false, 0);
+            AddColumn(ColumnType.Show, "Packagesprice", false, true, 0);
+            AddColumn(ColumnType.Show, "PackagesItem", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID1", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID2", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID3", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID4", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID5", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID6", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID7", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID8", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID9", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUID10", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo1", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo2", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo3", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo4", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo5", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo6", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo7", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo8", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo9", true, false, 0);
+            AddColumn(ColumnType.Show, "PackagesPLUNo10", true, false, 0);
 
             ImportFieldList = new string[] { "PackagesID", "PackagesName", "PackagesAppendPrint", "PackagesRetail", "PackagesDiscount", "PackagesAdditional", "PackagesTaxID",
                                               "Packagesprice", "PackagesItem", "PackagesPLUID1", "PackagesPLUID2", "PackagesPLUID3", "PackagesPLUID4", "PackagesPLUID5", "PackagesPLUID6",

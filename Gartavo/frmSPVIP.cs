@@ -14,14 +14,14 @@ namespace Gartavo
         protected override void InitForm()
         {
             this.formCode = "SPVIP";
-            AddColumn(DIColumnType.SelectCheck, "SelectCheck", false, false, DataGridViewContentAlignment.MiddleRight, 60);
-            AddColumn(DIColumnType.String, "VIPNo", false, false);
-            AddColumn(DIColumnType.String, "VIPName", false, false);
-            AddColumn(DIColumnType.String, "VIPDiscount", false, true);
-            AddColumn(DIColumnType.String, "VIPPoints", false, true);
-            AddColumn(DIColumnType.String, "VIPCash", false, true);
-            AddColumn(DIColumnType.String, "VIPPhone", false, false, DataGridViewContentAlignment.MiddleRight, 120);
-            AddColumn(DIColumnType.String, "VIPAddr", true, false);
+            AddColumn(ColumnType.SELState, "SelectCheck", false, false, DataGridViewContentAlignment.MiddleRight, 60);
+            AddColumn(ColumnType.Show, "VIPNo", false, false);
+            AddColumn(ColumnType.Show, "VIPName", false, false);
+            AddColumn(ColumnType.Show, "VIPDiscount", false, true);
+            AddColumn(ColumnType.Show, "VIPPoints", false, true);
+            AddColumn(ColumnType.Show, "VIPCash", false, true);
+            AddColumn(ColumnType.Show, "VIPPhone", false, false, DataGridViewContentAlignment.MiddleRight, 120);
+            AddColumn(ColumnType.Show, "VIPAddr", true, false);
 
             ImportFieldList = new string[] { "VIPNo", "VIPName", "VIPDiscount", "VIPPoints", "VIPCash", "VIPPhone", "VIPAddr" };
             this.SetToolItemState("ItemImport", true);
