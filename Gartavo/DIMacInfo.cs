@@ -4,7 +4,6 @@ namespace Gartavo
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Resources;
     using System.Windows.Forms;
     using HSECR;
 

@@ -5,7 +5,6 @@ namespace Gartavo
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
-    using System.Resources;
     using System.Windows.Forms;
     using HSECR;
 
