@@ -57,7 +57,7 @@ namespace Gartavo
             base.ExecItemEdit();
             // The selected MacSN is passed as text; GetMacSN returns 0 when no row is current, so
             // the edit dialog then gets "0".
-            if (new frmDIMacInfoAdd(base.Text, base.CurrentTool, Convert.ToInt32(base.GetMacSN()).ToString()).ShowDialog() == DialogResult.OK)
+            if (new frmDIMacInfoAdd(base.Text, base.CurrentTool, base.GetMacSN().ToString()).ShowDialog() == DialogResult.OK)
             {
                 base.ExecItemRefresh();
             }

@@ -144,7 +144,7 @@ namespace Gartavo
         {
             for (int i = 0; i < this.dataGrid.RowCount; i++)
             {
-                if (this.dataGrid[1, i].Value.ToString() == Convert.ToInt32(MacSN).ToString())
+                if (this.dataGrid[1, i].Value.ToString() == MacSN.ToString())
                 {
                     if (result == "")
                     {
