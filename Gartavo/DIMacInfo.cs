@@ -78,8 +78,7 @@ namespace Gartavo
                 base.RefreshForm(false);
                 // now marks the start of each machine's command so range shows the elapsed time
                 // for that machine alone; it is reset after every iteration.
-                DateTime now = new DateTime();
-                now = DateTime.Now;
+                DateTime now = DateTime.Now;
                 string range = "";
                 for (int i = 0; i < this.connList.Count; i++)
                 {
@@ -146,8 +145,7 @@ namespace Gartavo
                 string refMsg = "";
                 this.IsExec = true;
                 base.RefreshForm(false);
-                DateTime now = new DateTime();
-                now = DateTime.Now;
+                DateTime now = DateTime.Now;
                 string range = "";
                 for (int i = 0; i < this.connList.Count; i++)
                 {
@@ -186,8 +184,7 @@ namespace Gartavo
                 string refMsg = "";
                 this.IsExec = true;
                 base.RefreshForm(false);
-                DateTime now = new DateTime();
-                now = DateTime.Now;
+                DateTime now = DateTime.Now;
                 string range = "";
                 for (int i = 0; i < this.connList.Count; i++)
                 {

@@ -184,8 +184,7 @@ namespace Gartavo
             {
                 this.IsExec = true;
                 base.RefreshForm(false);
-                DateTime now = new DateTime();
-                now = DateTime.Now;
+                DateTime now = DateTime.Now;
                 string range = "";
                 for (int i = 0; i < this.connList.Count; i++)
                 {
