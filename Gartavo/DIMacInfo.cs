@@ -216,8 +216,7 @@ namespace Gartavo
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
             // Column 1 holds MacSN; the "1" selector picks the delete statement from DI_MacInfo.
-            string item = base.Pub.GetSQL(DBCode.DI_MacInfo, new string[] { "1", this.dataGrid[1, rowIndex].Value.ToString() });
-            sql.Add(item);
+            sql.Add(base.Pub.GetSQL(DBCode.DI_MacInfo, new string[] { "1", this.dataGrid[1, rowIndex].Value.ToString() }));
         }
 
         protected override string GetDelMsg(int rowIndex)
