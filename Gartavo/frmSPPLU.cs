@@ -311,8 +311,7 @@ namespace Gartavo
 
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string delSql = Pub.GetSQL(DBCode.PLU, "1", dataGrid[1, rowIndex].Value.ToString());
-            sql.Add(delSql);
+            sql.Add(Pub.GetSQL(DBCode.PLU, "1", dataGrid[1, rowIndex].Value.ToString()));
         }
 
         protected override string GetDelMsg(int rowIndex)

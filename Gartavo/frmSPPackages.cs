@@ -106,9 +106,7 @@ namespace Gartavo
         #region 删除操作函数
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string delSql = Pub.GetSQL(DBCode.SP_Packages, "1", dataGrid[1, rowIndex].Value.ToString());
-
-            sql.Add(delSql);
+            sql.Add(Pub.GetSQL(DBCode.SP_Packages, "1", dataGrid[1, rowIndex].Value.ToString()));
         }
 
         protected override string GetDelMsg(int rowIndex)

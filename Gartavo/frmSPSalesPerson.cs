@@ -68,8 +68,7 @@ namespace Gartavo
         #region 删除指定记录的Sql
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string strSql = Pub.GetSQL(DBCode.SPSalesPerson, "6", dataGrid[1, rowIndex].Value.ToString());
-            sql.Add(strSql);
+            sql.Add(Pub.GetSQL(DBCode.SPSalesPerson, "6", dataGrid[1, rowIndex].Value.ToString()));
         }
         #endregion
         #region 删除指定记录的提示信息

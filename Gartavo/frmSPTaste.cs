@@ -64,8 +64,7 @@ namespace Gartavo
 
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string DelSQL = Pub.GetSQL(DBCode.CD603, "6", dataGrid[1, rowIndex].Value.ToString());
-            sql.Add(DelSQL);
+            sql.Add(Pub.GetSQL(DBCode.CD603, "6", dataGrid[1, rowIndex].Value.ToString()));
         }
 
         protected override string GetDelMsg(int rowIndex)

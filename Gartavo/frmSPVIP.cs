@@ -184,8 +184,7 @@ namespace Gartavo
 
         protected override void GetDelSql(int rowIndex, ref List<string> sql)
         {
-            string strdel = Pub.GetSQL(DBCode.CodeSPVIP, "1", dataGrid[1, rowIndex].Value.ToString());
-            sql.Add(strdel);
+            sql.Add(Pub.GetSQL(DBCode.CodeSPVIP, "1", dataGrid[1, rowIndex].Value.ToString()));
         }
 
         protected override string GetDelMsg(int rowIndex)
